@@ -166,6 +166,7 @@ namespace VideoWall
             public Byte MinValue;
             public Byte MaxValue;
 
+            // True where the Minerva board has the command.
             public bool CheckStatus;
 
             /// <summary>

@@ -116,24 +116,6 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// One serial command entry: CMD is its byte code and Min and Max bound its value, each
-        /// limited to 0 through 255 by the byte type, while strCMD and Minerva are kept alongside.
-        /// Being a struct, an RS232 is copied whenever it is assigned or passed.
-        /// </summary>
-        public struct RS232
-        {
-            public byte CMD; public string strCMD; public byte Min; public byte Max; public bool Minerva;
-            public RS232(byte CMD, string strCMD, byte Min, byte Max, bool Minerva)
-            {
-                this.CMD = CMD;
-                this.strCMD = strCMD;
-                this.Min = Min;
-                this.Max = Max;
-                this.Minerva = Minerva;
-            }
-        }
-
-        /// <summary>
         /// Delegate types that let a logging call taking an index, text and type, or a
         /// parameterless action, be held and passed as values.
         /// </summary>

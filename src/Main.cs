@@ -9,19 +9,6 @@ namespace VideoWall
 {
     public partial class Main : System.Windows.Forms.Form
 	{
-		public Tcpc cTCP = new Tcpc();
-
-        //Form
-        About fAbout = new About();
-		public Schedule fSchedule = new Schedule();
-		public Connect fConnect = new Connect();
-		public VideoWallConfig fVideoWallCfg = new VideoWallConfig();
-
-		public Add fAdd = new Add();
-		public Property fProperty = new Property();
-		public Setup fSetup = new Setup();
-        public Eeprom fEeprom = new Eeprom();
-		public VSC fVSC = new VSC();
 
 		public string logIndex = "  ";
 		public string logtext = "";
