@@ -510,7 +510,7 @@ namespace VideoWall
             Font _TabFont = e.Font;
 
             // Draw string. Center the text.
-            StringFormat _StringFlags = new StringFormat(StringFormatFlags.DirectionVertical);
+            StringFormat _StringFlags = new StringFormat();
 
 
             // Centering on both axes puts the vertical text in the middle of the tab rectangle.
@@ -531,9 +531,13 @@ namespace VideoWall
              bmp.RotateFlip(RotateFlipType.Rotate180FlipNone);            
 
              e.Graphics.DrawImage(bmp, e.Bounds.X, e.Bounds.Y);
-             // The text is laid out in GetTabRect's rectangle rather than e.Bounds, and a copy of
-             // the format is passed.
-             g.DrawString(_TabPage.Text, _TabFont, _TextBrush, _TabBounds, new StringFormat(_StringFlags));
+             // The text is laid out in GetTabRect's rectangle rather than e.Bounds, turned a quarter
+             // turn so it reads downwards (vertical string formats draw nothing under Mono), and a
+             // copy of the format is passed.
+             g.TranslateTransform(_TabBounds.X + _TabBounds.Width / 2f, _TabBounds.Y + _TabBounds.Height / 2f);
+             g.RotateTransform(90);
+             g.DrawString(_TabPage.Text, _TabFont, _TextBrush, new RectangleF(-_TabBounds.Height / 2f, -_TabBounds.Width / 2f, _TabBounds.Height, _TabBounds.Width), new StringFormat(_StringFlags));
+             g.ResetTransform();
 
 
              graph.Dispose();

@@ -5,7 +5,16 @@ namespace VideoWall
 {
     public partial class Main
     {
-        private void mEeprom_Click(object sender, EventArgs e) { }
-        private void mVSC_Click(object sender, EventArgs e) { }
+        private void mEeprom_Click(object sender, EventArgs e)
+        {
+            fEeprom.Show();
+            fEeprom.Activate();
+        }
+
+        private void mVSC_Click(object sender, EventArgs e)
+        {
+            fVSC.Show();
+            fVSC.Activate();
+        }
     }
 }

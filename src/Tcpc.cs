@@ -101,7 +101,7 @@ namespace VideoWall
                     IPInterfaceProperties adapterProperties = adapter.GetIPProperties();
                     foreach (UnicastIPAddressInformation uniAddress in adapterProperties.UnicastAddresses)
                     {
-                        if (uniAddress.IPv4Mask != null && (uniAddress.IPv4Mask.GetHashCode() & 0xffff) == 0xffff)
+                        if (uniAddress.IPv4Mask != null && (BitConverter.ToInt32(uniAddress.IPv4Mask.GetAddressBytes(), 0) & 0xffff) == 0xffff)
                         {
                             addr.Add(uniAddress.Address);
                             mask.Add(uniAddress.IPv4Mask);
@@ -534,7 +534,7 @@ namespace VideoWall
         public void InvokeMethod_Message()
         {
             string msg = Encoding.UTF8.GetString(tmpBuffer, 6, (tmpBuffer[2] - 6));
-            log("DBOX", msg);
+            log("DBOX: " + msg);
         }
 
     }

@@ -151,6 +151,7 @@ namespace VideoWall
             this.EepIdx = 0;
             this.waitCnt = 3;
             this.sbrx = 0;
+            this.goFalse = false;
             this.rProtcol[2] = (byte) (cbSetID.SelectedIndex + 1);
             this.bwDownload.RunWorkerAsync();
             this.bLoad.Enabled = this.bCopy.Enabled = bReset.Enabled = false;
@@ -194,7 +195,7 @@ namespace VideoWall
                 if (ckbSystem.Checked) checkedTarget |= 1;
                 if (ckbFactory.Checked) checkedTarget |= 2;
                 if (ckbTiming.Checked) checkedTarget |= 4;
-                if (ckbColor.Checked) checkedTarget |= 0xB;
+                if (ckbColor.Checked) checkedTarget |= 8;
             }
             #endregion
 
@@ -263,7 +264,7 @@ namespace VideoWall
         {
             if (this.bWrite)
             {
-                while (TotalMaxWriteCnt != SendCnt && waitCnt > 0)
+                while ((TotalMaxWriteCnt != SendCnt || !goNext) && waitCnt > 0)
                 {
                     if (goNext)
                     {                                               
@@ -277,15 +278,15 @@ namespace VideoWall
                         {
                             SendCnt += SystemLength;
                         }
-                        if (ofsLoc == FactoryStartAddr && (checkedTarget & 2) != 2)
+                        if (SendCnt % MaxWriteCnt == FactoryStartAddr && (checkedTarget & 2) != 2)
                         {
                             SendCnt += FactoryLength;
                         }
-                        if (ofsLoc == TableStartAddr && (checkedTarget & 4) != 4)
+                        if (SendCnt % MaxWriteCnt == TableStartAddr && (checkedTarget & 4) != 4)
                         {
                             SendCnt += TableLength;
                         }
-                        if (ofsLoc == ColorStartAddr && (checkedTarget & 8) != 8)
+                        if (SendCnt % MaxWriteCnt == ColorStartAddr && (checkedTarget & 8) != 8)
                         {
                             SendCnt += ColorLength;
                         }
@@ -312,7 +313,7 @@ namespace VideoWall
             }
             else
             {
-                while (SendCnt < EepData.Length && waitCnt > 0)
+                while ((SendCnt < EepData.Length || !goNext) && waitCnt > 0)
                 {
 
                     if (goNext)
