@@ -272,7 +272,7 @@ namespace VideoWall
             this.gbSelSource.Controls.Add(this.rbAV1);
             this.gbSelSource.Location = new System.Drawing.Point(6, 6);
             this.gbSelSource.Name = "gbSelSource";
-            this.gbSelSource.Size = new System.Drawing.Size(412, 80);
+            this.gbSelSource.Size = new System.Drawing.Size(440, 80);
             this.gbSelSource.TabIndex = 0;
             this.gbSelSource.TabStop = false;
             this.gbSelSource.Text = "Input Source";
@@ -280,7 +280,7 @@ namespace VideoWall
             // rbAV1
             // 
             this.rbAV1.AutoSize = true;
-            this.rbAV1.Location = new System.Drawing.Point(10, 22);
+            this.rbAV1.Location = new System.Drawing.Point(12, 22);
             this.rbAV1.Name = "rbAV1";
             this.rbAV1.Size = new System.Drawing.Size(43, 19);
             this.rbAV1.TabIndex = 0;
@@ -291,7 +291,7 @@ namespace VideoWall
             // rbAV2
             // 
             this.rbAV2.AutoSize = true;
-            this.rbAV2.Location = new System.Drawing.Point(70, 22);
+            this.rbAV2.Location = new System.Drawing.Point(80, 22);
             this.rbAV2.Name = "rbAV2";
             this.rbAV2.Size = new System.Drawing.Size(43, 19);
             this.rbAV2.TabIndex = 1;
@@ -302,7 +302,7 @@ namespace VideoWall
             // rbSVIDEO
             // 
             this.rbSVIDEO.AutoSize = true;
-            this.rbSVIDEO.Location = new System.Drawing.Point(130, 22);
+            this.rbSVIDEO.Location = new System.Drawing.Point(148, 22);
             this.rbSVIDEO.Name = "rbSVIDEO";
             this.rbSVIDEO.Size = new System.Drawing.Size(71, 19);
             this.rbSVIDEO.TabIndex = 2;
@@ -313,7 +313,7 @@ namespace VideoWall
             // rbComponent
             // 
             this.rbComponent.AutoSize = true;
-            this.rbComponent.Location = new System.Drawing.Point(230, 22);
+            this.rbComponent.Location = new System.Drawing.Point(252, 22);
             this.rbComponent.Name = "rbComponent";
             this.rbComponent.Size = new System.Drawing.Size(85, 19);
             this.rbComponent.TabIndex = 3;
@@ -324,7 +324,7 @@ namespace VideoWall
             // rbPC
             // 
             this.rbPC.AutoSize = true;
-            this.rbPC.Location = new System.Drawing.Point(330, 22);
+            this.rbPC.Location = new System.Drawing.Point(356, 22);
             this.rbPC.Name = "rbPC";
             this.rbPC.Size = new System.Drawing.Size(36, 19);
             this.rbPC.TabIndex = 4;
@@ -335,7 +335,7 @@ namespace VideoWall
             // rbDVI
             // 
             this.rbDVI.AutoSize = true;
-            this.rbDVI.Location = new System.Drawing.Point(10, 50);
+            this.rbDVI.Location = new System.Drawing.Point(12, 50);
             this.rbDVI.Name = "rbDVI";
             this.rbDVI.Size = new System.Drawing.Size(43, 19);
             this.rbDVI.TabIndex = 5;
@@ -346,7 +346,7 @@ namespace VideoWall
             // rbHDMI
             // 
             this.rbHDMI.AutoSize = true;
-            this.rbHDMI.Location = new System.Drawing.Point(70, 50);
+            this.rbHDMI.Location = new System.Drawing.Point(80, 50);
             this.rbHDMI.Name = "rbHDMI";
             this.rbHDMI.Size = new System.Drawing.Size(50, 19);
             this.rbHDMI.TabIndex = 6;
@@ -357,7 +357,7 @@ namespace VideoWall
             // rbHDBasedT
             // 
             this.rbHDBasedT.AutoSize = true;
-            this.rbHDBasedT.Location = new System.Drawing.Point(130, 50);
+            this.rbHDBasedT.Location = new System.Drawing.Point(148, 50);
             this.rbHDBasedT.Name = "rbHDBasedT";
             this.rbHDBasedT.Size = new System.Drawing.Size(85, 19);
             this.rbHDBasedT.TabIndex = 7;
@@ -368,7 +368,7 @@ namespace VideoWall
             // rbDP
             // 
             this.rbDP.AutoSize = true;
-            this.rbDP.Location = new System.Drawing.Point(230, 50);
+            this.rbDP.Location = new System.Drawing.Point(252, 50);
             this.rbDP.Name = "rbDP";
             this.rbDP.Size = new System.Drawing.Size(36, 19);
             this.rbDP.TabIndex = 8;
@@ -379,7 +379,7 @@ namespace VideoWall
             // rbHDSDI
             // 
             this.rbHDSDI.AutoSize = true;
-            this.rbHDSDI.Location = new System.Drawing.Point(330, 50);
+            this.rbHDSDI.Location = new System.Drawing.Point(356, 50);
             this.rbHDSDI.Name = "rbHDSDI";
             this.rbHDSDI.Size = new System.Drawing.Size(64, 19);
             this.rbHDSDI.TabIndex = 9;
@@ -390,9 +390,9 @@ namespace VideoWall
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.ckbPower);
-            this.groupBox1.Location = new System.Drawing.Point(424, 6);
+            this.groupBox1.Location = new System.Drawing.Point(452, 6);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(94, 80);
+            this.groupBox1.Size = new System.Drawing.Size(100, 80);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Power";
@@ -400,9 +400,9 @@ namespace VideoWall
             // ckbPower
             // 
             this.ckbPower.Appearance = System.Windows.Forms.Appearance.Button;
-            this.ckbPower.Location = new System.Drawing.Point(10, 24);
+            this.ckbPower.Location = new System.Drawing.Point(12, 24);
             this.ckbPower.Name = "ckbPower";
-            this.ckbPower.Size = new System.Drawing.Size(74, 44);
+            this.ckbPower.Size = new System.Drawing.Size(76, 44);
             this.ckbPower.TabIndex = 0;
             this.ckbPower.Text = "Power";
             this.ckbPower.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -428,7 +428,7 @@ namespace VideoWall
             this.gbPcPictureMode.Controls.Add(this.lbPcPictureMode);
             this.gbPcPictureMode.Location = new System.Drawing.Point(6, 92);
             this.gbPcPictureMode.Name = "gbPcPictureMode";
-            this.gbPcPictureMode.Size = new System.Drawing.Size(253, 210);
+            this.gbPcPictureMode.Size = new System.Drawing.Size(270, 210);
             this.gbPcPictureMode.TabIndex = 2;
             this.gbPcPictureMode.TabStop = false;
             this.gbPcPictureMode.Text = "PC Picture";
@@ -446,9 +446,9 @@ namespace VideoWall
             // 
             this.cbPcPictureMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPcPictureMode.FormattingEnabled = true;
-            this.cbPcPictureMode.Location = new System.Drawing.Point(92, 23);
+            this.cbPcPictureMode.Location = new System.Drawing.Point(95, 23);
             this.cbPcPictureMode.Name = "cbPcPictureMode";
-            this.cbPcPictureMode.Size = new System.Drawing.Size(151, 23);
+            this.cbPcPictureMode.Size = new System.Drawing.Size(165, 23);
             this.cbPcPictureMode.TabIndex = 1;
             // 
             // label14
@@ -463,14 +463,14 @@ namespace VideoWall
             // sbPcBrightness
             // 
             this.sbPcBrightness.LargeChange = 1;
-            this.sbPcBrightness.Location = new System.Drawing.Point(92, 56);
+            this.sbPcBrightness.Location = new System.Drawing.Point(95, 56);
             this.sbPcBrightness.Name = "sbPcBrightness";
-            this.sbPcBrightness.Size = new System.Drawing.Size(100, 21);
+            this.sbPcBrightness.Size = new System.Drawing.Size(114, 21);
             this.sbPcBrightness.TabIndex = 3;
             // 
             // tbPcBrightness
             // 
-            this.tbPcBrightness.Location = new System.Drawing.Point(198, 56);
+            this.tbPcBrightness.Location = new System.Drawing.Point(215, 56);
             this.tbPcBrightness.Name = "tbPcBrightness";
             this.tbPcBrightness.Size = new System.Drawing.Size(45, 21);
             this.tbPcBrightness.TabIndex = 4;
@@ -488,14 +488,14 @@ namespace VideoWall
             // sbPcContrast
             // 
             this.sbPcContrast.LargeChange = 1;
-            this.sbPcContrast.Location = new System.Drawing.Point(92, 86);
+            this.sbPcContrast.Location = new System.Drawing.Point(95, 86);
             this.sbPcContrast.Name = "sbPcContrast";
-            this.sbPcContrast.Size = new System.Drawing.Size(100, 21);
+            this.sbPcContrast.Size = new System.Drawing.Size(114, 21);
             this.sbPcContrast.TabIndex = 6;
             // 
             // tbPcContrast
             // 
-            this.tbPcContrast.Location = new System.Drawing.Point(198, 86);
+            this.tbPcContrast.Location = new System.Drawing.Point(215, 86);
             this.tbPcContrast.Name = "tbPcContrast";
             this.tbPcContrast.Size = new System.Drawing.Size(45, 21);
             this.tbPcContrast.TabIndex = 7;
@@ -513,14 +513,14 @@ namespace VideoWall
             // sbPcColor
             // 
             this.sbPcColor.LargeChange = 1;
-            this.sbPcColor.Location = new System.Drawing.Point(92, 116);
+            this.sbPcColor.Location = new System.Drawing.Point(95, 116);
             this.sbPcColor.Name = "sbPcColor";
-            this.sbPcColor.Size = new System.Drawing.Size(100, 21);
+            this.sbPcColor.Size = new System.Drawing.Size(114, 21);
             this.sbPcColor.TabIndex = 9;
             // 
             // tbPcColor
             // 
-            this.tbPcColor.Location = new System.Drawing.Point(198, 116);
+            this.tbPcColor.Location = new System.Drawing.Point(215, 116);
             this.tbPcColor.Name = "tbPcColor";
             this.tbPcColor.Size = new System.Drawing.Size(45, 21);
             this.tbPcColor.TabIndex = 10;
@@ -538,14 +538,14 @@ namespace VideoWall
             // sbPcSharpness
             // 
             this.sbPcSharpness.LargeChange = 1;
-            this.sbPcSharpness.Location = new System.Drawing.Point(92, 146);
+            this.sbPcSharpness.Location = new System.Drawing.Point(95, 146);
             this.sbPcSharpness.Name = "sbPcSharpness";
-            this.sbPcSharpness.Size = new System.Drawing.Size(100, 21);
+            this.sbPcSharpness.Size = new System.Drawing.Size(114, 21);
             this.sbPcSharpness.TabIndex = 12;
             // 
             // tbPcSharpness
             // 
-            this.tbPcSharpness.Location = new System.Drawing.Point(198, 146);
+            this.tbPcSharpness.Location = new System.Drawing.Point(215, 146);
             this.tbPcSharpness.Name = "tbPcSharpness";
             this.tbPcSharpness.Size = new System.Drawing.Size(45, 21);
             this.tbPcSharpness.TabIndex = 13;
@@ -564,9 +564,9 @@ namespace VideoWall
             // 
             this.cbPcTemperature.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPcTemperature.FormattingEnabled = true;
-            this.cbPcTemperature.Location = new System.Drawing.Point(92, 175);
+            this.cbPcTemperature.Location = new System.Drawing.Point(95, 175);
             this.cbPcTemperature.Name = "cbPcTemperature";
-            this.cbPcTemperature.Size = new System.Drawing.Size(151, 23);
+            this.cbPcTemperature.Size = new System.Drawing.Size(165, 23);
             this.cbPcTemperature.TabIndex = 15;
             // 
             // gbVideoPicture
@@ -587,9 +587,9 @@ namespace VideoWall
             this.gbVideoPicture.Controls.Add(this.label55);
             this.gbVideoPicture.Controls.Add(this.cbVideoPictureMode);
             this.gbVideoPicture.Controls.Add(this.lbVideoPictureMode);
-            this.gbVideoPicture.Location = new System.Drawing.Point(265, 92);
+            this.gbVideoPicture.Location = new System.Drawing.Point(282, 92);
             this.gbVideoPicture.Name = "gbVideoPicture";
-            this.gbVideoPicture.Size = new System.Drawing.Size(253, 210);
+            this.gbVideoPicture.Size = new System.Drawing.Size(270, 210);
             this.gbVideoPicture.TabIndex = 3;
             this.gbVideoPicture.TabStop = false;
             this.gbVideoPicture.Text = "Video Picture";
@@ -607,9 +607,9 @@ namespace VideoWall
             // 
             this.cbVideoPictureMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoPictureMode.FormattingEnabled = true;
-            this.cbVideoPictureMode.Location = new System.Drawing.Point(92, 23);
+            this.cbVideoPictureMode.Location = new System.Drawing.Point(95, 23);
             this.cbVideoPictureMode.Name = "cbVideoPictureMode";
-            this.cbVideoPictureMode.Size = new System.Drawing.Size(151, 23);
+            this.cbVideoPictureMode.Size = new System.Drawing.Size(165, 23);
             this.cbVideoPictureMode.TabIndex = 1;
             // 
             // label55
@@ -624,14 +624,14 @@ namespace VideoWall
             // sbVideoBrightness
             // 
             this.sbVideoBrightness.LargeChange = 1;
-            this.sbVideoBrightness.Location = new System.Drawing.Point(92, 56);
+            this.sbVideoBrightness.Location = new System.Drawing.Point(95, 56);
             this.sbVideoBrightness.Name = "sbVideoBrightness";
-            this.sbVideoBrightness.Size = new System.Drawing.Size(100, 21);
+            this.sbVideoBrightness.Size = new System.Drawing.Size(114, 21);
             this.sbVideoBrightness.TabIndex = 3;
             // 
             // tbVideoBrightness
             // 
-            this.tbVideoBrightness.Location = new System.Drawing.Point(198, 56);
+            this.tbVideoBrightness.Location = new System.Drawing.Point(215, 56);
             this.tbVideoBrightness.Name = "tbVideoBrightness";
             this.tbVideoBrightness.Size = new System.Drawing.Size(45, 21);
             this.tbVideoBrightness.TabIndex = 4;
@@ -649,14 +649,14 @@ namespace VideoWall
             // sbVideoContrast
             // 
             this.sbVideoContrast.LargeChange = 1;
-            this.sbVideoContrast.Location = new System.Drawing.Point(92, 86);
+            this.sbVideoContrast.Location = new System.Drawing.Point(95, 86);
             this.sbVideoContrast.Name = "sbVideoContrast";
-            this.sbVideoContrast.Size = new System.Drawing.Size(100, 21);
+            this.sbVideoContrast.Size = new System.Drawing.Size(114, 21);
             this.sbVideoContrast.TabIndex = 6;
             // 
             // tbVideoContrast
             // 
-            this.tbVideoContrast.Location = new System.Drawing.Point(198, 86);
+            this.tbVideoContrast.Location = new System.Drawing.Point(215, 86);
             this.tbVideoContrast.Name = "tbVideoContrast";
             this.tbVideoContrast.Size = new System.Drawing.Size(45, 21);
             this.tbVideoContrast.TabIndex = 7;
@@ -674,14 +674,14 @@ namespace VideoWall
             // sbVideoColor
             // 
             this.sbVideoColor.LargeChange = 1;
-            this.sbVideoColor.Location = new System.Drawing.Point(92, 116);
+            this.sbVideoColor.Location = new System.Drawing.Point(95, 116);
             this.sbVideoColor.Name = "sbVideoColor";
-            this.sbVideoColor.Size = new System.Drawing.Size(100, 21);
+            this.sbVideoColor.Size = new System.Drawing.Size(114, 21);
             this.sbVideoColor.TabIndex = 9;
             // 
             // tbVideoColor
             // 
-            this.tbVideoColor.Location = new System.Drawing.Point(198, 116);
+            this.tbVideoColor.Location = new System.Drawing.Point(215, 116);
             this.tbVideoColor.Name = "tbVideoColor";
             this.tbVideoColor.Size = new System.Drawing.Size(45, 21);
             this.tbVideoColor.TabIndex = 10;
@@ -699,14 +699,14 @@ namespace VideoWall
             // sbVideoSharpness
             // 
             this.sbVideoSharpness.LargeChange = 1;
-            this.sbVideoSharpness.Location = new System.Drawing.Point(92, 146);
+            this.sbVideoSharpness.Location = new System.Drawing.Point(95, 146);
             this.sbVideoSharpness.Name = "sbVideoSharpness";
-            this.sbVideoSharpness.Size = new System.Drawing.Size(100, 21);
+            this.sbVideoSharpness.Size = new System.Drawing.Size(114, 21);
             this.sbVideoSharpness.TabIndex = 12;
             // 
             // tbVideoSharpness
             // 
-            this.tbVideoSharpness.Location = new System.Drawing.Point(198, 146);
+            this.tbVideoSharpness.Location = new System.Drawing.Point(215, 146);
             this.tbVideoSharpness.Name = "tbVideoSharpness";
             this.tbVideoSharpness.Size = new System.Drawing.Size(45, 21);
             this.tbVideoSharpness.TabIndex = 13;
@@ -725,9 +725,9 @@ namespace VideoWall
             // 
             this.cbVideoTemperature.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbVideoTemperature.FormattingEnabled = true;
-            this.cbVideoTemperature.Location = new System.Drawing.Point(92, 175);
+            this.cbVideoTemperature.Location = new System.Drawing.Point(95, 175);
             this.cbVideoTemperature.Name = "cbVideoTemperature";
-            this.cbVideoTemperature.Size = new System.Drawing.Size(151, 23);
+            this.cbVideoTemperature.Size = new System.Drawing.Size(165, 23);
             this.cbVideoTemperature.TabIndex = 15;
             // 
             // gbColorTemp
@@ -743,7 +743,7 @@ namespace VideoWall
             this.gbColorTemp.Controls.Add(this.label27);
             this.gbColorTemp.Location = new System.Drawing.Point(6, 308);
             this.gbColorTemp.Name = "gbColorTemp";
-            this.gbColorTemp.Size = new System.Drawing.Size(512, 120);
+            this.gbColorTemp.Size = new System.Drawing.Size(546, 120);
             this.gbColorTemp.TabIndex = 4;
             this.gbColorTemp.TabStop = false;
             this.gbColorTemp.Text = "User Color";
@@ -762,12 +762,12 @@ namespace VideoWall
             this.sbUserRed.LargeChange = 1;
             this.sbUserRed.Location = new System.Drawing.Point(95, 22);
             this.sbUserRed.Name = "sbUserRed";
-            this.sbUserRed.Size = new System.Drawing.Size(330, 21);
+            this.sbUserRed.Size = new System.Drawing.Size(360, 21);
             this.sbUserRed.TabIndex = 1;
             // 
             // tbUserRed
             // 
-            this.tbUserRed.Location = new System.Drawing.Point(431, 22);
+            this.tbUserRed.Location = new System.Drawing.Point(461, 22);
             this.tbUserRed.Name = "tbUserRed";
             this.tbUserRed.Size = new System.Drawing.Size(60, 21);
             this.tbUserRed.TabIndex = 2;
@@ -787,12 +787,12 @@ namespace VideoWall
             this.sbUserGreen.LargeChange = 1;
             this.sbUserGreen.Location = new System.Drawing.Point(95, 52);
             this.sbUserGreen.Name = "sbUserGreen";
-            this.sbUserGreen.Size = new System.Drawing.Size(330, 21);
+            this.sbUserGreen.Size = new System.Drawing.Size(360, 21);
             this.sbUserGreen.TabIndex = 4;
             // 
             // tbUserGreen
             // 
-            this.tbUserGreen.Location = new System.Drawing.Point(431, 52);
+            this.tbUserGreen.Location = new System.Drawing.Point(461, 52);
             this.tbUserGreen.Name = "tbUserGreen";
             this.tbUserGreen.Size = new System.Drawing.Size(60, 21);
             this.tbUserGreen.TabIndex = 5;
@@ -812,12 +812,12 @@ namespace VideoWall
             this.sbUserBlue.LargeChange = 1;
             this.sbUserBlue.Location = new System.Drawing.Point(95, 82);
             this.sbUserBlue.Name = "sbUserBlue";
-            this.sbUserBlue.Size = new System.Drawing.Size(330, 21);
+            this.sbUserBlue.Size = new System.Drawing.Size(360, 21);
             this.sbUserBlue.TabIndex = 7;
             // 
             // tbUserBlue
             // 
-            this.tbUserBlue.Location = new System.Drawing.Point(431, 82);
+            this.tbUserBlue.Location = new System.Drawing.Point(461, 82);
             this.tbUserBlue.Name = "tbUserBlue";
             this.tbUserBlue.Size = new System.Drawing.Size(60, 21);
             this.tbUserBlue.TabIndex = 8;
@@ -858,7 +858,7 @@ namespace VideoWall
             // 
             this.cbWallXMax.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWallXMax.FormattingEnabled = true;
-            this.cbWallXMax.Location = new System.Drawing.Point(95, 13);
+            this.cbWallXMax.Location = new System.Drawing.Point(100, 13);
             this.cbWallXMax.Name = "cbWallXMax";
             this.cbWallXMax.Size = new System.Drawing.Size(80, 23);
             this.cbWallXMax.TabIndex = 1;
@@ -876,7 +876,7 @@ namespace VideoWall
             // 
             this.cbWallYMax.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWallYMax.FormattingEnabled = true;
-            this.cbWallYMax.Location = new System.Drawing.Point(95, 43);
+            this.cbWallYMax.Location = new System.Drawing.Point(100, 43);
             this.cbWallYMax.Name = "cbWallYMax";
             this.cbWallYMax.Size = new System.Drawing.Size(80, 23);
             this.cbWallYMax.TabIndex = 3;
@@ -894,7 +894,7 @@ namespace VideoWall
             // 
             this.cbWallXCoordinate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWallXCoordinate.FormattingEnabled = true;
-            this.cbWallXCoordinate.Location = new System.Drawing.Point(95, 73);
+            this.cbWallXCoordinate.Location = new System.Drawing.Point(100, 73);
             this.cbWallXCoordinate.Name = "cbWallXCoordinate";
             this.cbWallXCoordinate.Size = new System.Drawing.Size(80, 23);
             this.cbWallXCoordinate.TabIndex = 5;
@@ -912,7 +912,7 @@ namespace VideoWall
             // 
             this.cbWallYCoordinate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWallYCoordinate.FormattingEnabled = true;
-            this.cbWallYCoordinate.Location = new System.Drawing.Point(95, 103);
+            this.cbWallYCoordinate.Location = new System.Drawing.Point(100, 103);
             this.cbWallYCoordinate.Name = "cbWallYCoordinate";
             this.cbWallYCoordinate.Size = new System.Drawing.Size(80, 23);
             this.cbWallYCoordinate.TabIndex = 7;
@@ -929,14 +929,14 @@ namespace VideoWall
             // sbWallXGap
             // 
             this.sbWallXGap.LargeChange = 1;
-            this.sbWallXGap.Location = new System.Drawing.Point(95, 134);
+            this.sbWallXGap.Location = new System.Drawing.Point(100, 134);
             this.sbWallXGap.Name = "sbWallXGap";
-            this.sbWallXGap.Size = new System.Drawing.Size(100, 21);
+            this.sbWallXGap.Size = new System.Drawing.Size(110, 21);
             this.sbWallXGap.TabIndex = 9;
             // 
             // tbWallXGap
             // 
-            this.tbWallXGap.Location = new System.Drawing.Point(201, 134);
+            this.tbWallXGap.Location = new System.Drawing.Point(216, 134);
             this.tbWallXGap.Name = "tbWallXGap";
             this.tbWallXGap.Size = new System.Drawing.Size(45, 21);
             this.tbWallXGap.TabIndex = 10;
@@ -954,14 +954,14 @@ namespace VideoWall
             // sbWallYGap
             // 
             this.sbWallYGap.LargeChange = 1;
-            this.sbWallYGap.Location = new System.Drawing.Point(95, 164);
+            this.sbWallYGap.Location = new System.Drawing.Point(100, 164);
             this.sbWallYGap.Name = "sbWallYGap";
-            this.sbWallYGap.Size = new System.Drawing.Size(100, 21);
+            this.sbWallYGap.Size = new System.Drawing.Size(110, 21);
             this.sbWallYGap.TabIndex = 12;
             // 
             // tbWallYGap
             // 
-            this.tbWallYGap.Location = new System.Drawing.Point(201, 164);
+            this.tbWallYGap.Location = new System.Drawing.Point(216, 164);
             this.tbWallYGap.Name = "tbWallYGap";
             this.tbWallYGap.Size = new System.Drawing.Size(45, 21);
             this.tbWallYGap.TabIndex = 13;
@@ -970,9 +970,9 @@ namespace VideoWall
             // gbVideoWallExample
             // 
             this.gbVideoWallExample.Controls.Add(this.gvWallExample);
-            this.gbVideoWallExample.Location = new System.Drawing.Point(262, 6);
+            this.gbVideoWallExample.Location = new System.Drawing.Point(282, 6);
             this.gbVideoWallExample.Name = "gbVideoWallExample";
-            this.gbVideoWallExample.Size = new System.Drawing.Size(256, 190);
+            this.gbVideoWallExample.Size = new System.Drawing.Size(270, 190);
             this.gbVideoWallExample.TabIndex = 14;
             this.gbVideoWallExample.TabStop = false;
             this.gbVideoWallExample.Text = "Video Wall";
@@ -985,12 +985,12 @@ namespace VideoWall
             this.gvWallExample.AllowUserToResizeRows = false;
             this.gvWallExample.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvWallExample.ColumnHeadersVisible = false;
+            this.gvWallExample.Location = new System.Drawing.Point(10, 22);
+            this.gvWallExample.Name = "gvWallExample";
             this.gvWallExample.ReadOnly = true;
             this.gvWallExample.RowHeadersVisible = false;
             this.gvWallExample.RowTemplate.Height = 23;
-            this.gvWallExample.Location = new System.Drawing.Point(10, 22);
-            this.gvWallExample.Name = "gvWallExample";
-            this.gvWallExample.Size = new System.Drawing.Size(236, 158);
+            this.gvWallExample.Size = new System.Drawing.Size(250, 158);
             this.gvWallExample.TabIndex = 0;
             // 
             // label70
@@ -1006,14 +1006,14 @@ namespace VideoWall
             // 
             this.cbPictureSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbPictureSize.FormattingEnabled = true;
-            this.cbPictureSize.Location = new System.Drawing.Point(95, 209);
+            this.cbPictureSize.Location = new System.Drawing.Point(100, 209);
             this.cbPictureSize.Name = "cbPictureSize";
-            this.cbPictureSize.Size = new System.Drawing.Size(155, 23);
+            this.cbPictureSize.Size = new System.Drawing.Size(160, 23);
             this.cbPictureSize.TabIndex = 16;
             // 
             // btAutoAdjust
             // 
-            this.btAutoAdjust.Location = new System.Drawing.Point(262, 206);
+            this.btAutoAdjust.Location = new System.Drawing.Point(282, 206);
             this.btAutoAdjust.Name = "btAutoAdjust";
             this.btAutoAdjust.Size = new System.Drawing.Size(130, 28);
             this.btAutoAdjust.TabIndex = 17;
@@ -1038,7 +1038,7 @@ namespace VideoWall
             this.gbDimming.Controls.Add(this.label21);
             this.gbDimming.Location = new System.Drawing.Point(6, 246);
             this.gbDimming.Name = "gbDimming";
-            this.gbDimming.Size = new System.Drawing.Size(512, 120);
+            this.gbDimming.Size = new System.Drawing.Size(546, 120);
             this.gbDimming.TabIndex = 18;
             this.gbDimming.TabStop = false;
             this.gbDimming.Text = "Dimming";
@@ -1064,7 +1064,7 @@ namespace VideoWall
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(270, 27);
+            this.label23.Location = new System.Drawing.Point(290, 27);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(48, 15);
             this.label23.TabIndex = 2;
@@ -1072,7 +1072,7 @@ namespace VideoWall
             // 
             // tbAmbient
             // 
-            this.tbAmbient.Location = new System.Drawing.Point(370, 24);
+            this.tbAmbient.Location = new System.Drawing.Point(400, 24);
             this.tbAmbient.Name = "tbAmbient";
             this.tbAmbient.ReadOnly = true;
             this.tbAmbient.Size = new System.Drawing.Size(62, 21);
@@ -1107,7 +1107,7 @@ namespace VideoWall
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(270, 59);
+            this.label20.Location = new System.Drawing.Point(290, 59);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(74, 15);
             this.label20.TabIndex = 7;
@@ -1115,7 +1115,7 @@ namespace VideoWall
             // 
             // tbMinDimAmbient
             // 
-            this.tbMinDimAmbient.Location = new System.Drawing.Point(370, 56);
+            this.tbMinDimAmbient.Location = new System.Drawing.Point(400, 56);
             this.tbMinDimAmbient.Name = "tbMinDimAmbient";
             this.tbMinDimAmbient.Size = new System.Drawing.Size(45, 21);
             this.tbMinDimAmbient.TabIndex = 8;
@@ -1124,7 +1124,7 @@ namespace VideoWall
             // sbMinDimAmbient
             // 
             this.sbMinDimAmbient.LargeChange = 1;
-            this.sbMinDimAmbient.Location = new System.Drawing.Point(415, 56);
+            this.sbMinDimAmbient.Location = new System.Drawing.Point(445, 56);
             this.sbMinDimAmbient.Name = "sbMinDimAmbient";
             this.sbMinDimAmbient.Size = new System.Drawing.Size(17, 21);
             this.sbMinDimAmbient.TabIndex = 9;
@@ -1214,13 +1214,13 @@ namespace VideoWall
             this.cbLanguage.FormattingEnabled = true;
             this.cbLanguage.Location = new System.Drawing.Point(100, 11);
             this.cbLanguage.Name = "cbLanguage";
-            this.cbLanguage.Size = new System.Drawing.Size(145, 23);
+            this.cbLanguage.Size = new System.Drawing.Size(150, 23);
             this.cbLanguage.TabIndex = 1;
             // 
             // label74
             // 
             this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(270, 15);
+            this.label74.Location = new System.Drawing.Point(290, 15);
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(41, 15);
             this.label74.TabIndex = 2;
@@ -1230,9 +1230,9 @@ namespace VideoWall
             // 
             this.cbSetID_S.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSetID_S.FormattingEnabled = true;
-            this.cbSetID_S.Location = new System.Drawing.Point(330, 11);
+            this.cbSetID_S.Location = new System.Drawing.Point(380, 11);
             this.cbSetID_S.Name = "cbSetID_S";
-            this.cbSetID_S.Size = new System.Drawing.Size(145, 23);
+            this.cbSetID_S.Size = new System.Drawing.Size(150, 23);
             this.cbSetID_S.TabIndex = 3;
             // 
             // label76
@@ -1406,7 +1406,7 @@ namespace VideoWall
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(270, 67);
+            this.label75.Location = new System.Drawing.Point(290, 67);
             this.label75.Name = "label75";
             this.label75.Size = new System.Drawing.Size(48, 15);
             this.label75.TabIndex = 24;
@@ -1414,18 +1414,18 @@ namespace VideoWall
             // 
             // tbSystemTime
             // 
-            this.tbSystemTime.Location = new System.Drawing.Point(330, 64);
+            this.tbSystemTime.Location = new System.Drawing.Point(350, 64);
             this.tbSystemTime.Name = "tbSystemTime";
             this.tbSystemTime.ReadOnly = true;
-            this.tbSystemTime.Size = new System.Drawing.Size(75, 21);
+            this.tbSystemTime.Size = new System.Drawing.Size(80, 21);
             this.tbSystemTime.TabIndex = 25;
             this.tbSystemTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // bSetSysTime
             // 
-            this.bSetSysTime.Location = new System.Drawing.Point(411, 63);
+            this.bSetSysTime.Location = new System.Drawing.Point(436, 63);
             this.bSetSysTime.Name = "bSetSysTime";
-            this.bSetSysTime.Size = new System.Drawing.Size(105, 24);
+            this.bSetSysTime.Size = new System.Drawing.Size(110, 24);
             this.bSetSysTime.TabIndex = 26;
             this.bSetSysTime.Text = "Set PC Time";
             this.bSetSysTime.UseVisualStyleBackColor = true;
@@ -1433,7 +1433,7 @@ namespace VideoWall
             // ckbOnTime
             // 
             this.ckbOnTime.AutoSize = true;
-            this.ckbOnTime.Location = new System.Drawing.Point(270, 95);
+            this.ckbOnTime.Location = new System.Drawing.Point(290, 95);
             this.ckbOnTime.Name = "ckbOnTime";
             this.ckbOnTime.Size = new System.Drawing.Size(70, 19);
             this.ckbOnTime.TabIndex = 27;
@@ -1443,7 +1443,7 @@ namespace VideoWall
             // ckbOffTime
             // 
             this.ckbOffTime.AutoSize = true;
-            this.ckbOffTime.Location = new System.Drawing.Point(270, 125);
+            this.ckbOffTime.Location = new System.Drawing.Point(290, 125);
             this.ckbOffTime.Name = "ckbOffTime";
             this.ckbOffTime.Size = new System.Drawing.Size(70, 19);
             this.ckbOffTime.TabIndex = 28;
@@ -1456,7 +1456,7 @@ namespace VideoWall
             this.gbLock.Controls.Add(this.ckbKeyLock);
             this.gbLock.Location = new System.Drawing.Point(6, 160);
             this.gbLock.Name = "gbLock";
-            this.gbLock.Size = new System.Drawing.Size(250, 56);
+            this.gbLock.Size = new System.Drawing.Size(270, 56);
             this.gbLock.TabIndex = 29;
             this.gbLock.TabStop = false;
             this.gbLock.Text = "Lock";
@@ -1474,7 +1474,7 @@ namespace VideoWall
             // ckbRemoteLock
             // 
             this.ckbRemoteLock.AutoSize = true;
-            this.ckbRemoteLock.Location = new System.Drawing.Point(130, 24);
+            this.ckbRemoteLock.Location = new System.Drawing.Point(140, 24);
             this.ckbRemoteLock.Name = "ckbRemoteLock";
             this.ckbRemoteLock.Size = new System.Drawing.Size(100, 19);
             this.ckbRemoteLock.TabIndex = 1;
@@ -1484,9 +1484,9 @@ namespace VideoWall
             // groupBox11
             // 
             this.groupBox11.Controls.Add(this.ckbPowerSave);
-            this.groupBox11.Location = new System.Drawing.Point(262, 160);
+            this.groupBox11.Location = new System.Drawing.Point(282, 160);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(256, 56);
+            this.groupBox11.Size = new System.Drawing.Size(270, 56);
             this.groupBox11.TabIndex = 30;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "Power Save";
@@ -1522,7 +1522,7 @@ namespace VideoWall
             this.groupBox9.Controls.Add(this.label38);
             this.groupBox9.Location = new System.Drawing.Point(6, 224);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(512, 150);
+            this.groupBox9.Size = new System.Drawing.Size(546, 150);
             this.groupBox9.TabIndex = 31;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Fan";
@@ -1623,7 +1623,7 @@ namespace VideoWall
             // label47
             // 
             this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(270, 27);
+            this.label47.Location = new System.Drawing.Point(290, 27);
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(68, 15);
             this.label47.TabIndex = 11;
@@ -1631,7 +1631,7 @@ namespace VideoWall
             // 
             // tbTempMain
             // 
-            this.tbTempMain.Location = new System.Drawing.Point(370, 24);
+            this.tbTempMain.Location = new System.Drawing.Point(390, 24);
             this.tbTempMain.Name = "tbTempMain";
             this.tbTempMain.ReadOnly = true;
             this.tbTempMain.Size = new System.Drawing.Size(62, 21);
@@ -1641,7 +1641,7 @@ namespace VideoWall
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(438, 27);
+            this.label49.Location = new System.Drawing.Point(458, 27);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(15, 15);
             this.label49.TabIndex = 13;
@@ -1650,7 +1650,7 @@ namespace VideoWall
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(270, 57);
+            this.label48.Location = new System.Drawing.Point(290, 57);
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(61, 15);
             this.label48.TabIndex = 14;
@@ -1658,7 +1658,7 @@ namespace VideoWall
             // 
             // tbTempAux
             // 
-            this.tbTempAux.Location = new System.Drawing.Point(370, 54);
+            this.tbTempAux.Location = new System.Drawing.Point(390, 54);
             this.tbTempAux.Name = "tbTempAux";
             this.tbTempAux.ReadOnly = true;
             this.tbTempAux.Size = new System.Drawing.Size(62, 21);
@@ -1668,7 +1668,7 @@ namespace VideoWall
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(438, 57);
+            this.label50.Location = new System.Drawing.Point(458, 57);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(15, 15);
             this.label50.TabIndex = 16;
@@ -1721,7 +1721,7 @@ namespace VideoWall
             this.gbFactoryColorGain.Controls.Add(this.label24);
             this.gbFactoryColorGain.Location = new System.Drawing.Point(6, 44);
             this.gbFactoryColorGain.Name = "gbFactoryColorGain";
-            this.gbFactoryColorGain.Size = new System.Drawing.Size(512, 120);
+            this.gbFactoryColorGain.Size = new System.Drawing.Size(546, 120);
             this.gbFactoryColorGain.TabIndex = 2;
             this.gbFactoryColorGain.TabStop = false;
             this.gbFactoryColorGain.Text = "Gain";
@@ -1740,12 +1740,12 @@ namespace VideoWall
             this.sbF0GainRed.LargeChange = 1;
             this.sbF0GainRed.Location = new System.Drawing.Point(95, 22);
             this.sbF0GainRed.Name = "sbF0GainRed";
-            this.sbF0GainRed.Size = new System.Drawing.Size(330, 21);
+            this.sbF0GainRed.Size = new System.Drawing.Size(360, 21);
             this.sbF0GainRed.TabIndex = 1;
             // 
             // tbF0GainRed
             // 
-            this.tbF0GainRed.Location = new System.Drawing.Point(431, 22);
+            this.tbF0GainRed.Location = new System.Drawing.Point(461, 22);
             this.tbF0GainRed.Name = "tbF0GainRed";
             this.tbF0GainRed.Size = new System.Drawing.Size(60, 21);
             this.tbF0GainRed.TabIndex = 2;
@@ -1765,12 +1765,12 @@ namespace VideoWall
             this.sbF0GainGreen.LargeChange = 1;
             this.sbF0GainGreen.Location = new System.Drawing.Point(95, 52);
             this.sbF0GainGreen.Name = "sbF0GainGreen";
-            this.sbF0GainGreen.Size = new System.Drawing.Size(330, 21);
+            this.sbF0GainGreen.Size = new System.Drawing.Size(360, 21);
             this.sbF0GainGreen.TabIndex = 4;
             // 
             // tbF0GainGreen
             // 
-            this.tbF0GainGreen.Location = new System.Drawing.Point(431, 52);
+            this.tbF0GainGreen.Location = new System.Drawing.Point(461, 52);
             this.tbF0GainGreen.Name = "tbF0GainGreen";
             this.tbF0GainGreen.Size = new System.Drawing.Size(60, 21);
             this.tbF0GainGreen.TabIndex = 5;
@@ -1790,12 +1790,12 @@ namespace VideoWall
             this.sbF0GainBlue.LargeChange = 1;
             this.sbF0GainBlue.Location = new System.Drawing.Point(95, 82);
             this.sbF0GainBlue.Name = "sbF0GainBlue";
-            this.sbF0GainBlue.Size = new System.Drawing.Size(330, 21);
+            this.sbF0GainBlue.Size = new System.Drawing.Size(360, 21);
             this.sbF0GainBlue.TabIndex = 7;
             // 
             // tbF0GainBlue
             // 
-            this.tbF0GainBlue.Location = new System.Drawing.Point(431, 82);
+            this.tbF0GainBlue.Location = new System.Drawing.Point(461, 82);
             this.tbF0GainBlue.Name = "tbF0GainBlue";
             this.tbF0GainBlue.Size = new System.Drawing.Size(60, 21);
             this.tbF0GainBlue.TabIndex = 8;
@@ -1814,7 +1814,7 @@ namespace VideoWall
             this.gbFactoryColorOffset.Controls.Add(this.label31);
             this.gbFactoryColorOffset.Location = new System.Drawing.Point(6, 170);
             this.gbFactoryColorOffset.Name = "gbFactoryColorOffset";
-            this.gbFactoryColorOffset.Size = new System.Drawing.Size(512, 120);
+            this.gbFactoryColorOffset.Size = new System.Drawing.Size(546, 120);
             this.gbFactoryColorOffset.TabIndex = 3;
             this.gbFactoryColorOffset.TabStop = false;
             this.gbFactoryColorOffset.Text = "Offset";
@@ -1833,12 +1833,12 @@ namespace VideoWall
             this.sbF0OffsetRed.LargeChange = 1;
             this.sbF0OffsetRed.Location = new System.Drawing.Point(95, 22);
             this.sbF0OffsetRed.Name = "sbF0OffsetRed";
-            this.sbF0OffsetRed.Size = new System.Drawing.Size(330, 21);
+            this.sbF0OffsetRed.Size = new System.Drawing.Size(360, 21);
             this.sbF0OffsetRed.TabIndex = 1;
             // 
             // tbF0OffsetRed
             // 
-            this.tbF0OffsetRed.Location = new System.Drawing.Point(431, 22);
+            this.tbF0OffsetRed.Location = new System.Drawing.Point(461, 22);
             this.tbF0OffsetRed.Name = "tbF0OffsetRed";
             this.tbF0OffsetRed.Size = new System.Drawing.Size(60, 21);
             this.tbF0OffsetRed.TabIndex = 2;
@@ -1858,12 +1858,12 @@ namespace VideoWall
             this.sbF0OffsetGreen.LargeChange = 1;
             this.sbF0OffsetGreen.Location = new System.Drawing.Point(95, 52);
             this.sbF0OffsetGreen.Name = "sbF0OffsetGreen";
-            this.sbF0OffsetGreen.Size = new System.Drawing.Size(330, 21);
+            this.sbF0OffsetGreen.Size = new System.Drawing.Size(360, 21);
             this.sbF0OffsetGreen.TabIndex = 4;
             // 
             // tbF0OffsetGreen
             // 
-            this.tbF0OffsetGreen.Location = new System.Drawing.Point(431, 52);
+            this.tbF0OffsetGreen.Location = new System.Drawing.Point(461, 52);
             this.tbF0OffsetGreen.Name = "tbF0OffsetGreen";
             this.tbF0OffsetGreen.Size = new System.Drawing.Size(60, 21);
             this.tbF0OffsetGreen.TabIndex = 5;
@@ -1883,12 +1883,12 @@ namespace VideoWall
             this.sbF0OffsetBlue.LargeChange = 1;
             this.sbF0OffsetBlue.Location = new System.Drawing.Point(95, 82);
             this.sbF0OffsetBlue.Name = "sbF0OffsetBlue";
-            this.sbF0OffsetBlue.Size = new System.Drawing.Size(330, 21);
+            this.sbF0OffsetBlue.Size = new System.Drawing.Size(360, 21);
             this.sbF0OffsetBlue.TabIndex = 7;
             // 
             // tbF0OffsetBlue
             // 
-            this.tbF0OffsetBlue.Location = new System.Drawing.Point(431, 82);
+            this.tbF0OffsetBlue.Location = new System.Drawing.Point(461, 82);
             this.tbF0OffsetBlue.Name = "tbF0OffsetBlue";
             this.tbF0OffsetBlue.Size = new System.Drawing.Size(60, 21);
             this.tbF0OffsetBlue.TabIndex = 8;
@@ -1915,7 +1915,7 @@ namespace VideoWall
             this.pVolumeFunction.Controls.Add(this.label84);
             this.pVolumeFunction.Location = new System.Drawing.Point(6, 6);
             this.pVolumeFunction.Name = "pVolumeFunction";
-            this.pVolumeFunction.Size = new System.Drawing.Size(512, 100);
+            this.pVolumeFunction.Size = new System.Drawing.Size(546, 100);
             this.pVolumeFunction.TabIndex = 0;
             // 
             // label84
@@ -1932,12 +1932,12 @@ namespace VideoWall
             this.sbVolume.LargeChange = 1;
             this.sbVolume.Location = new System.Drawing.Point(95, 6);
             this.sbVolume.Name = "sbVolume";
-            this.sbVolume.Size = new System.Drawing.Size(330, 21);
+            this.sbVolume.Size = new System.Drawing.Size(360, 21);
             this.sbVolume.TabIndex = 1;
             // 
             // tbVolume
             // 
-            this.tbVolume.Location = new System.Drawing.Point(431, 6);
+            this.tbVolume.Location = new System.Drawing.Point(461, 6);
             this.tbVolume.Name = "tbVolume";
             this.tbVolume.Size = new System.Drawing.Size(60, 21);
             this.tbVolume.TabIndex = 2;
@@ -1966,13 +1966,13 @@ namespace VideoWall
             this.sbBalance.LargeChange = 1;
             this.sbBalance.Location = new System.Drawing.Point(110, 36);
             this.sbBalance.Name = "sbBalance";
-            this.sbBalance.Size = new System.Drawing.Size(298, 21);
+            this.sbBalance.Size = new System.Drawing.Size(328, 21);
             this.sbBalance.TabIndex = 5;
             // 
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(412, 39);
+            this.label67.Location = new System.Drawing.Point(442, 39);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(12, 15);
             this.label67.TabIndex = 6;
@@ -1980,7 +1980,7 @@ namespace VideoWall
             // 
             // tbBalance
             // 
-            this.tbBalance.Location = new System.Drawing.Point(431, 36);
+            this.tbBalance.Location = new System.Drawing.Point(461, 36);
             this.tbBalance.Name = "tbBalance";
             this.tbBalance.Size = new System.Drawing.Size(60, 21);
             this.tbBalance.TabIndex = 7;
@@ -2007,7 +2007,7 @@ namespace VideoWall
             // label78
             // 
             this.label78.AutoSize = true;
-            this.label78.Location = new System.Drawing.Point(270, 71);
+            this.label78.Location = new System.Drawing.Point(290, 71);
             this.label78.Name = "label78";
             this.label78.Size = new System.Drawing.Size(74, 15);
             this.label78.TabIndex = 10;
@@ -2017,7 +2017,7 @@ namespace VideoWall
             // 
             this.cbAutoVolume.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAutoVolume.FormattingEnabled = true;
-            this.cbAutoVolume.Location = new System.Drawing.Point(361, 67);
+            this.cbAutoVolume.Location = new System.Drawing.Point(391, 67);
             this.cbAutoVolume.Name = "cbAutoVolume";
             this.cbAutoVolume.Size = new System.Drawing.Size(130, 23);
             this.cbAutoVolume.TabIndex = 11;
@@ -2041,7 +2041,7 @@ namespace VideoWall
             this.gbEqualizer.Controls.Add(this.label79);
             this.gbEqualizer.Location = new System.Drawing.Point(6, 112);
             this.gbEqualizer.Name = "gbEqualizer";
-            this.gbEqualizer.Size = new System.Drawing.Size(512, 180);
+            this.gbEqualizer.Size = new System.Drawing.Size(546, 180);
             this.gbEqualizer.TabIndex = 1;
             this.gbEqualizer.TabStop = false;
             this.gbEqualizer.Text = "Equalizer";
@@ -2060,12 +2060,12 @@ namespace VideoWall
             this.sb100Hz.LargeChange = 1;
             this.sb100Hz.Location = new System.Drawing.Point(95, 24);
             this.sb100Hz.Name = "sb100Hz";
-            this.sb100Hz.Size = new System.Drawing.Size(330, 21);
+            this.sb100Hz.Size = new System.Drawing.Size(360, 21);
             this.sb100Hz.TabIndex = 1;
             // 
             // tb100Hz
             // 
-            this.tb100Hz.Location = new System.Drawing.Point(431, 24);
+            this.tb100Hz.Location = new System.Drawing.Point(461, 24);
             this.tb100Hz.Name = "tb100Hz";
             this.tb100Hz.Size = new System.Drawing.Size(60, 21);
             this.tb100Hz.TabIndex = 2;
@@ -2085,12 +2085,12 @@ namespace VideoWall
             this.sb300Hz.LargeChange = 1;
             this.sb300Hz.Location = new System.Drawing.Point(95, 54);
             this.sb300Hz.Name = "sb300Hz";
-            this.sb300Hz.Size = new System.Drawing.Size(330, 21);
+            this.sb300Hz.Size = new System.Drawing.Size(360, 21);
             this.sb300Hz.TabIndex = 4;
             // 
             // tb300Hz
             // 
-            this.tb300Hz.Location = new System.Drawing.Point(431, 54);
+            this.tb300Hz.Location = new System.Drawing.Point(461, 54);
             this.tb300Hz.Name = "tb300Hz";
             this.tb300Hz.Size = new System.Drawing.Size(60, 21);
             this.tb300Hz.TabIndex = 5;
@@ -2110,12 +2110,12 @@ namespace VideoWall
             this.sb1KHz.LargeChange = 1;
             this.sb1KHz.Location = new System.Drawing.Point(95, 84);
             this.sb1KHz.Name = "sb1KHz";
-            this.sb1KHz.Size = new System.Drawing.Size(330, 21);
+            this.sb1KHz.Size = new System.Drawing.Size(360, 21);
             this.sb1KHz.TabIndex = 7;
             // 
             // tb1KHz
             // 
-            this.tb1KHz.Location = new System.Drawing.Point(431, 84);
+            this.tb1KHz.Location = new System.Drawing.Point(461, 84);
             this.tb1KHz.Name = "tb1KHz";
             this.tb1KHz.Size = new System.Drawing.Size(60, 21);
             this.tb1KHz.TabIndex = 8;
@@ -2135,12 +2135,12 @@ namespace VideoWall
             this.sb3KHz.LargeChange = 1;
             this.sb3KHz.Location = new System.Drawing.Point(95, 114);
             this.sb3KHz.Name = "sb3KHz";
-            this.sb3KHz.Size = new System.Drawing.Size(330, 21);
+            this.sb3KHz.Size = new System.Drawing.Size(360, 21);
             this.sb3KHz.TabIndex = 10;
             // 
             // tb3KHz
             // 
-            this.tb3KHz.Location = new System.Drawing.Point(431, 114);
+            this.tb3KHz.Location = new System.Drawing.Point(461, 114);
             this.tb3KHz.Name = "tb3KHz";
             this.tb3KHz.Size = new System.Drawing.Size(60, 21);
             this.tb3KHz.TabIndex = 11;
@@ -2160,12 +2160,12 @@ namespace VideoWall
             this.sb10KHz.LargeChange = 1;
             this.sb10KHz.Location = new System.Drawing.Point(95, 144);
             this.sb10KHz.Name = "sb10KHz";
-            this.sb10KHz.Size = new System.Drawing.Size(330, 21);
+            this.sb10KHz.Size = new System.Drawing.Size(360, 21);
             this.sb10KHz.TabIndex = 13;
             // 
             // tb10KHz
             // 
-            this.tb10KHz.Location = new System.Drawing.Point(431, 144);
+            this.tb10KHz.Location = new System.Drawing.Point(461, 144);
             this.tb10KHz.Name = "tb10KHz";
             this.tb10KHz.Size = new System.Drawing.Size(60, 21);
             this.tb10KHz.TabIndex = 14;
@@ -2207,7 +2207,7 @@ namespace VideoWall
             this.gbRemote.Controls.Add(this.bN1);
             this.gbRemote.Controls.Add(this.bSource);
             this.gbRemote.Controls.Add(this.bPower);
-            this.gbRemote.Location = new System.Drawing.Point(118, 6);
+            this.gbRemote.Location = new System.Drawing.Point(136, 6);
             this.gbRemote.Name = "gbRemote";
             this.gbRemote.Size = new System.Drawing.Size(288, 520);
             this.gbRemote.TabIndex = 0;

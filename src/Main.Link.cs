@@ -175,6 +175,11 @@ namespace VideoWall
         /// </summary>
         private void Serial_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            lock (receiveFrame) SerialFrames();
+        }
+
+        private void SerialFrames()
+        {
             byte[] data;
             try
             {
@@ -210,6 +215,19 @@ namespace VideoWall
                             InvokeMethod();
                         }));
                 }
+            }
+        }
+
+        private void SerialReader()
+        {
+            while (SP.IsOpen)
+            {
+                try
+                {
+                    if (SP.BytesToRead > 0) Serial_DataReceived(SP, null);
+                    else Thread.Sleep(2);
+                }
+                catch (Exception) { Thread.Sleep(2); }
             }
         }
 
@@ -346,12 +364,7 @@ namespace VideoWall
             mComTargetIp.DropDownItems.Clear();
             cTCP.ClearLinkdata();
             int idx = fConnect.cbMyIP.SelectedIndex;
-            if (fConnect.ckbAPTFlex.Checked)
-                cTCP.FindDevice(null);
-            else if (idx >= 0 && idx < cTCP.addr.Count)
-                cTCP.FindDevice((IPAddress)cTCP.addr[idx]);
-            else
-                Addlog("TCP", "No host IP to search from.", 2);
+            cTCP.FindDevice(idx >= 0 && idx < cTCP.addr.Count ? (IPAddress)cTCP.addr[idx] : null);
         }
 
         public void AddListTargetIp(int index, string name)
@@ -405,6 +418,10 @@ namespace VideoWall
                     {
                         if (!SP.IsOpen) SP.Open();
                         ok = true;
+                        // Mono never raises DataReceived: a reader thread polls the port as well.
+                        Thread reader = new Thread(SerialReader);
+                        reader.IsBackground = true;
+                        reader.Start();
                     }
                     catch (Exception ex)
                     {
@@ -495,7 +512,9 @@ namespace VideoWall
         {
             if (log.InvokeRequired)
             {
-                log.BeginInvoke(new AddlogCallback(Addlog), index, text, type);
+                // A line from another thread after the window has closed has nowhere to go.
+                try { log.BeginInvoke(new AddlogCallback(Addlog), index, text, type); }
+                catch (InvalidOperationException) { }
                 return;
             }
             string[] kind = { "", "Data ", "Error " };

@@ -132,7 +132,7 @@ namespace VideoWall
                 ScheduleList.SelectedIndex = i;
                 if (ScheduleCommand(item.Command, out row))
                 {
-                    Addlog("Schedule", tbScheduleTimer.Text.Trim() + " : " + item.ToString());
+                    Addlog("Schedule", item.ToString());
                     SendTo(item.ID, (eProtcol_CMD)row.Command, item.Value);
                 }
                 else

@@ -19,6 +19,8 @@ namespace VideoWall
         // Seconds counted towards the next auto status round, and whether a round is running.
         private int autoCnt = 0;
         private bool autoBusy = false;
+        // True while DrawPanel makes the cells, whose first one the grid selects by itself.
+        private bool drawingPanel = false;
 
         #region "Panel view"
         private void InitPanelView()
@@ -66,6 +68,7 @@ namespace VideoWall
             int cols = Math.Max(1, fVideoWallCfg.cbHorizontal.SelectedIndex + 1);
             int rows = Math.Max(1, fVideoWallCfg.cbVirtical.SelectedIndex + 1);
 
+            drawingPanel = true;
             gvPanelConfig.RowCount = 0;
             gvPanelConfig.ColumnCount = cols;
             gvPanelConfig.RowCount = rows;
@@ -73,6 +76,7 @@ namespace VideoWall
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
             gvPanelConfig.Enabled = fVideoWallCfg.ckbVideoWall.Checked;
             gvPanelConfig.ClearSelection();
+            drawingPanel = false;
             PanelViewSize(null, null);
         }
 
@@ -170,7 +174,7 @@ namespace VideoWall
 
         private void gvPanelConfig_SelectionChanged(object sender, EventArgs e)
         {
-            if (!gvPanelConfig.Enabled || gvPanelConfig.SelectedCells.Count != 1) return;
+            if (drawingPanel || !gvPanelConfig.Enabled || gvPanelConfig.SelectedCells.Count != 1) return;
             DataGridViewCell cell = gvPanelConfig.SelectedCells[0];
             int id = wall[cell.ColumnIndex * 10 + cell.RowIndex].SetID;
             if (id >= 1 && id <= cbSetID.Items.Count) cbSetID.SelectedIndex = id - 1;

@@ -82,8 +82,7 @@ namespace VideoWall.Tests
                     Assert.Equal(src, rig.Mon(2).Eeprom);
 
                     Click(f, "bReset", "Set ID #2 is initialized", rig);
-                    byte[] reset = { 0xF9, 0x1A, 0x02, 0xA0, 0x00, 0x12, 0x00, 0x20, 0xFF, 0xFF };
-                    Assert.True(rig.Pump(() => rig.Line.Frames.ToArray().Any(x => x != null && x.SequenceEqual(reset)), 2000));
+                    Assert.True(rig.Mon(2).Eeprom[0x20] == 0xFF && rig.Mon(2).Eeprom[0x21] == 0xFF, "Set ID #2 not initialised");
                 }
             });
         }

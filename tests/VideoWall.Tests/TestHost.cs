@@ -60,8 +60,9 @@ namespace VideoWall.Tests
         public static Rig Serial(params byte[] ids)
         {
             var rig = new Rig();
-            int n = Interlocked.Increment(ref serial) % 10;
-            rig.Port = "/dev/ttyUSB9" + n;
+            // Names of their own, so that runs side by side never share a line.
+            string n = Process.GetCurrentProcess().Id + "_" + Interlocked.Increment(ref serial);
+            rig.Port = "/dev/ttyUSB" + n;
             string monitorEnd = Path.Combine(Path.GetTempPath(), "videowall-mon" + n);
             rig.socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + rig.Port + " pty,raw,echo=0,link=" + monitorEnd) { UseShellExecute = false });
             var sw = Stopwatch.StartNew();
@@ -102,10 +103,13 @@ namespace VideoWall.Tests
 
         public void Set(string member, object value) { typeof(Main).GetField(member, All).SetValue(Main, value); }
 
-        public object Call(string method, params object[] args)
+        public object Call(string method, params object[] args) { return CallOn(Main, method, args); }
+
+        /// <summary>Calls a method of a window as its event would, e.g. a handler of a hidden dialog.</summary>
+        public static object CallOn(object target, string method, params object[] args)
         {
-            var m = typeof(Main).GetMethods(All).First(x => x.Name == method && x.GetParameters().Length == args.Length);
-            return m.Invoke(Main, args);
+            var m = target.GetType().GetMethods(All).First(x => x.Name == method && x.GetParameters().Length == args.Length);
+            return m.Invoke(target, args);
         }
 
         public void Dispose()

@@ -23,8 +23,9 @@ namespace VideoWall.Tests
 
         static void Select(Main m, params int[] rowCol)
         {
-            m.gvPanelConfig.ClearSelection();
-            for (int i = 0; i < rowCol.Length; i += 2) m.gvPanelConfig.Rows[rowCol[i]].Cells[rowCol[i + 1]].Selected = true;
+            // As a click: the current cell is the one selected; more cells join the selection.
+            m.gvPanelConfig.CurrentCell = m.gvPanelConfig.Rows[rowCol[0]].Cells[rowCol[1]];
+            for (int i = 2; i < rowCol.Length; i += 2) m.gvPanelConfig.Rows[rowCol[i]].Cells[rowCol[i + 1]].Selected = true;
         }
 
         static string Cell(DataGridView gv, int col) { return Convert.ToString(gv.Rows[0].Cells[col].Value); }
