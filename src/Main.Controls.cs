@@ -539,7 +539,7 @@ namespace VideoWall
             int total = ids.Count * cmds.Count, done = 0, failed = 0;
             tssbProgress.Maximum = total;
             tssbProgress.Value = 0;
-            tsslProgress.Text = "Read All 0/" + total;
+            tsslProgress.Text = "0/" + total;
             foreach (byte id in ids)
             {
                 foreach (eProtcol_CMD cmd in cmds)
@@ -549,8 +549,7 @@ namespace VideoWall
                         done++;
                         if (!ok) failed++;
                         tssbProgress.Value = Math.Min(done, tssbProgress.Maximum);
-                        tsslProgress.Text = done < total ? "Read All " + done + "/" + total
-                            : "Read All done" + (failed > 0 ? " (" + failed + " without answer)" : "");
+                        tsslProgress.Text = done < total ? done + "/" + total : failed > 0 ? failed + " failed" : "Done";
                     });
                 }
             }

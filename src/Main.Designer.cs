@@ -1489,6 +1489,7 @@ namespace VideoWall
             // 
             // bPreset1
             // 
+            this.bPreset1.Enabled = false;
             this.bPreset1.Location = new System.Drawing.Point(0, 5);
             this.bPreset1.Name = "bPreset1";
             this.bPreset1.Size = new System.Drawing.Size(100, 28);
@@ -1499,6 +1500,7 @@ namespace VideoWall
             // 
             // bPreset2
             // 
+            this.bPreset2.Enabled = false;
             this.bPreset2.Location = new System.Drawing.Point(104, 5);
             this.bPreset2.Name = "bPreset2";
             this.bPreset2.Size = new System.Drawing.Size(100, 28);
@@ -1509,6 +1511,7 @@ namespace VideoWall
             // 
             // bPreset3
             // 
+            this.bPreset3.Enabled = false;
             this.bPreset3.Location = new System.Drawing.Point(208, 5);
             this.bPreset3.Name = "bPreset3";
             this.bPreset3.Size = new System.Drawing.Size(100, 28);
@@ -1519,6 +1522,7 @@ namespace VideoWall
             // 
             // bPresetWallMode
             // 
+            this.bPresetWallMode.Enabled = false;
             this.bPresetWallMode.Location = new System.Drawing.Point(330, 5);
             this.bPresetWallMode.Name = "bPresetWallMode";
             this.bPresetWallMode.Size = new System.Drawing.Size(100, 28);
@@ -1529,6 +1533,7 @@ namespace VideoWall
             // 
             // bPresetCloneMode
             // 
+            this.bPresetCloneMode.Enabled = false;
             this.bPresetCloneMode.Location = new System.Drawing.Point(434, 5);
             this.bPresetCloneMode.Name = "bPresetCloneMode";
             this.bPresetCloneMode.Size = new System.Drawing.Size(100, 28);
@@ -1540,6 +1545,7 @@ namespace VideoWall
             // bSetWallCfg
             // 
             this.bSetWallCfg.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bSetWallCfg.Enabled = false;
             this.bSetWallCfg.Location = new System.Drawing.Point(554, 5);
             this.bSetWallCfg.Name = "bSetWallCfg";
             this.bSetWallCfg.Size = new System.Drawing.Size(100, 28);

@@ -474,7 +474,17 @@ namespace VideoWall
         #region "Communication menu"
         private void mCommunicationConfig_Click(object sender, EventArgs e)
         {
-            fConnect.ShowDialog(this);
+            ShowDialogBox(fConnect);
+        }
+
+        /// <summary>
+        /// Shows a dialog that hides itself on close. Mono leaves the owner disabled when a modal
+        /// dialog hides instead of closing, so the window is enabled again afterwards.
+        /// </summary>
+        public void ShowDialogBox(Form dialog)
+        {
+            dialog.ShowDialog(this);
+            Enabled = true;
         }
 
         private void mInterface_Click(object sender, EventArgs e)

@@ -21,6 +21,8 @@ namespace VideoWall
         private bool autoBusy = false;
         // True while DrawPanel makes the cells, whose first one the grid selects by itself.
         private bool drawingPanel = false;
+        // The cells selected when the grid's context menu was asked for with the right button.
+        private List<int> cellsAtMenu = new List<int>();
 
         #region "Panel view"
         private void InitPanelView()
@@ -38,6 +40,8 @@ namespace VideoWall
             gvPanelConfig.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             gvPanelConfig.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             gvPanelConfig.Resize += new EventHandler(PanelViewSize);
+            gvPanelConfig.MouseDown += new MouseEventHandler(gvPanelConfig_MouseDown);
+            cmsVideowall.Opened += new EventHandler(cmsVideowall_Opened);
 
             // The dialog redraws the wall itself on a size change; enable, lock and the window
             // text choices redraw it from here.
@@ -110,6 +114,7 @@ namespace VideoWall
                     if (cfg.ckbPower.Checked) lines.Add("Power " + (w.Power == 1 ? "On" : w.Power == 2 ? "Off" : "-"));
                     if (cfg.ckbSource.Checked) lines.Add(StatusText(strINPUTSOURCE, w.Source));
                     if (cfg.ckbSignal.Checked) lines.Add(SignalText(w.SetID));
+                    lines.RemoveAll(string.IsNullOrEmpty);
 
                     DataGridViewCell cell = gvPanelConfig.Rows[row].Cells[col];
                     cell.Value = string.Join(Environment.NewLine, lines.ToArray());
@@ -170,6 +175,20 @@ namespace VideoWall
                 for (int col = 0; col < gvPanelConfig.ColumnCount; col++)
                     cells.Add(col * 10 + row);
             return cells;
+        }
+
+        // Mono's grid selects the cell under a right click alone: the menu keeps the cells selected before.
+        private void gvPanelConfig_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right) cellsAtMenu = SelectedWallCells();
+        }
+
+        private void cmsVideowall_Opened(object sender, EventArgs e)
+        {
+            foreach (int i in cellsAtMenu)
+                if (i % 10 < gvPanelConfig.RowCount && i / 10 < gvPanelConfig.ColumnCount)
+                    gvPanelConfig.Rows[i % 10].Cells[i / 10].Selected = true;
+            cellsAtMenu.Clear();
         }
 
         private void gvPanelConfig_SelectionChanged(object sender, EventArgs e)

@@ -264,7 +264,7 @@ namespace VideoWall
         {
             if (this.bWrite)
             {
-                while ((TotalMaxWriteCnt != SendCnt || !goNext) && waitCnt > 0)
+                while (TotalMaxWriteCnt != SendCnt && waitCnt > 0)
                 {
                     if (goNext)
                     {                                               
@@ -310,10 +310,11 @@ namespace VideoWall
                         this.timer.Start();
                     }
                 }
+                while (!goNext && waitCnt > 0) { }  // the last answer
             }
             else
             {
-                while ((SendCnt < EepData.Length || !goNext) && waitCnt > 0)
+                while (SendCnt < EepData.Length && waitCnt > 0)
                 {
 
                     if (goNext)
@@ -335,6 +336,7 @@ namespace VideoWall
                         this.timer.Start();
                     }
                 }
+                while (!goNext && waitCnt > 0) { }  // the last answer
             }                        
         }
 

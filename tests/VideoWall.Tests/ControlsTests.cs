@@ -30,18 +30,19 @@ namespace VideoWall.Tests
             Assert.Equal(v, r.Mon(1).Values[(byte)cmd]);
         }
 
-        // Puts values into the stand-in, runs the menu item and waits until each of them was asked and answered.
+        // Puts values into the stand-in, runs the menu item and waits until Main has each answer.
         static void Read(Rig r, string menu, params object[] cmdValues)
         {
             for (int i = 0; i < cmdValues.Length; i += 2)
                 r.Mon(1).Values[(byte)(C)cmdValues[i]] = Convert.ToByte(cmdValues[i + 1]);
             r.Call(menu, null, EventArgs.Empty);
-            r.Pump(() => Enumerable.Range(0, cmdValues.Length / 2).All(i =>
-                r.Line.Frames.Any(f => f.Length == 3 && f[1] == (byte)(C)cmdValues[2 * i])), 10000);
-            r.Pump(() => false, 300);
+            r.Pump(() => Enumerable.Range(0, cmdValues.Length / 2).All(i => Convert.ToInt32(cmdValues[2 * i + 1]) ==
+                (int)typeof(Main.cValue).GetField(cmdValues[2 * i].ToString()).GetValue(r.Main.cVal[0])), 10000);
         }
 
-        static int Sets(Rig r, C cmd) { return r.Line.Frames.Count(f => f.Length == 4 && f[1] == (byte)cmd); }
+        static byte[][] Frames(Rig r) { lock (r.Line) return r.Line.Frames.ToArray(); }
+
+        static int Sets(Rig r, C cmd) { return Frames(r).Count(f => f.Length == 4 && f[1] == (byte)cmd); }
 
         [Fact]
         public void Picture_SourcePowerAndValues_ReachMonitor_AndReadBack()
@@ -57,10 +58,10 @@ namespace VideoWall.Tests
                 Holds(r, C.POWER, 1);
                 Holds(r, C.COLORTEMP, 3);
 
-                Read(r, "cmsScRead_Click", C.BRIGHTNESS, 77, C.USERBLUE, 200);
+                Read(r, "cmsScRead_Click", C.BRIGHTNESS, 77, C.USERBLUE, 100);
                 Assert.Equal(77, r.Get<HScrollBar>("sbPcBrightness").Value);
                 Assert.Equal("77", r.Get<TextBox>("tbPcBrightness").Text);
-                Assert.Equal(200, r.Get<HScrollBar>("sbUserBlue").Value);
+                Assert.Equal(100, r.Get<HScrollBar>("sbUserBlue").Value);   // 0..109 once Setup has fitted the board
                 Assert.Equal(0, Sets(r, C.BRIGHTNESS));   // showing the answer sent nothing back
             });
         }
@@ -134,8 +135,8 @@ namespace VideoWall.Tests
                 m.Values[(byte)C.FACTORY_COLOR0Bo] = 3;
                 Read(r, "cmsScRead_Click", C.FACTORY_COLOR2Bo, 17);
                 Assert.Equal(17, r.Get<HScrollBar>("sbF0OffsetBlue").Value);
-                Assert.Equal(1, r.Line.Frames.Count(f => f.Length == 3 && f[1] == (byte)C.FACTORY_COLOR2Bo));
-                Assert.Equal(0, r.Line.Frames.Count(f => f.Length == 3 && f[1] == (byte)C.FACTORY_COLOR0Bo));
+                Assert.Equal(1, Frames(r).Count(f => f.Length == 3 && f[1] == (byte)C.FACTORY_COLOR2Bo));
+                Assert.Equal(0, Frames(r).Count(f => f.Length == 3 && f[1] == (byte)C.FACTORY_COLOR0Bo));
             });
         }
 
@@ -166,7 +167,7 @@ namespace VideoWall.Tests
                 r.Get<Button>("bARC").PerformClick();
                 r.Pump(() => m.Keys.Count == 2, 3000);
                 Assert.Equal(new byte[] { 0x43, 0x4D }, m.Keys);
-                Assert.Contains(r.Line.Frames, f => f.SequenceEqual(new byte[] { 0xF3, 0xE8, 1, 0x43 }));
+                Assert.Contains(Frames(r), f => f.SequenceEqual(new byte[] { 0xF3, 0xE8, 1, 0x43 }));
 
                 r.Main.fSetup.MainBoardType = 1;
                 r.Call("SetRemoteMap", true);
@@ -191,9 +192,9 @@ namespace VideoWall.Tests
                 Holds(r, C.VOLUME, 60);
 
                 Read(r, "cmsScReadAll_Click", C.LANGUAGE, 4, C.FACTORY_COLOR4Gg, 8, C.BRIGHTNESS, 66);
-                r.Pump(() => r.Get<ToolStripStatusLabel>("tsslProgress").Text.Contains("done"), 10000);
+                r.Pump(() => r.Get<ToolStripStatusLabel>("tsslProgress").Text == "Done", 10000);
                 ToolStripProgressBar bar = r.Get<ToolStripProgressBar>("tssbProgress");
-                Assert.True(bar.Maximum > 80 && bar.Value == bar.Maximum);
+                Assert.True(bar.Maximum > 80 && bar.Value == bar.Maximum, r.Get<ToolStripStatusLabel>("tsslProgress").Text);
                 Assert.Equal(4, r.Get<ComboBox>("cbLanguage").SelectedIndex);
                 Assert.Equal(66, r.Get<HScrollBar>("sbPcBrightness").Value);
                 Assert.Equal(4, m.Values[(byte)C.LANGUAGE]);   // Read All sent nothing back
@@ -228,7 +229,7 @@ namespace VideoWall.Tests
                 r.Pump(() => false, 300);
                 Assert.Equal(60, m.Values[(byte)C.TEMP_THRESHOLD]);
 
-                int sent = r.Line.Frames.Count;
+                int sent = Frames(r).Length;
                 r.Call("ShowValue", (byte)1, C.TEMP_HYSTERESIS, 15);
                 r.Call("ShowValue", (byte)2, C.TEMP_HYSTERESIS, 4);             // not the target: not shown
                 r.Call("ShowValue", (byte)1, C.POWER_W, 1);
@@ -236,7 +237,7 @@ namespace VideoWall.Tests
                 Assert.Equal(15, r.Get<VScrollBar>("sbHysteresis").Value);
                 Assert.Equal("15", r.Get<TextBox>("tbHysteresis").Text);
                 Assert.True(r.Get<CheckBox>("ckbPower").Checked);
-                Assert.Equal(sent, r.Line.Frames.Count);                        // nothing echoed
+                Assert.Equal(sent, Frames(r).Length);                        // nothing echoed
             });
         }
     }

@@ -92,7 +92,7 @@ namespace VideoWall.Tests
                         rig.Main.fConnect.rbSerial.Checked = true;
                         Assert.True(rig.Main.mInterfaceRS232.Checked);
                     }
-                    finally { socat.Kill(); socat.WaitForExit(); }
+                    finally { Rig.Stop(socat, "/dev/ttyUSB89"); }
                 }
             });
         }

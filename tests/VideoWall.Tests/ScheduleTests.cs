@@ -53,7 +53,6 @@ namespace VideoWall.Tests
                     }, 6000);
 
                     var frames = SetFrames(rig, from);
-                    System.IO.File.WriteAllText("/tmp/vw/schedule-debug.txt", rig.Main.log.Text + "\nopen=" + rig.Main.SP.IsOpen + " port=" + rig.Main.SP.PortName + " conn=" + rig.Main.ckbConnect.Checked + " frames=" + rig.Line.Frames.Count);
                     Assert.Equal(new[] { "F3-04-01-28", "F3-1B-02-1E", "F3-05-01-3C" }, frames.Select(f => BitConverter.ToString(f)));
                     // Each reached the stand-in within 0.5 s (5 ticks) after its time.
                     for (int i = 0; i < 3; i++)

@@ -121,7 +121,14 @@ namespace VideoWall.Tests
                 Main.Dispose();
                 Application.DoEvents();
             }
+            Stop(socat, Port);
+        }
+
+        /// <summary>Ends a socat pair and removes the port link it made.</summary>
+        public static void Stop(Process socat, string port)
+        {
             if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); }
+            if (port != null) File.Delete(port);
         }
     }
 }
