@@ -447,6 +447,7 @@ namespace VideoWall
                 if (SP.IsOpen) SP.Close();
                 cTCP.Close();
             }
+            fEeprom.ckbConnect.Checked = ckbConnect.Checked;
             ckbConnect.Text = ckbConnect.Checked ? "Disconnect" : "Connect";
             ckbConnect.Image = ckbConnect.Checked ? Properties.Resources.check : Properties.Resources.uncheck;
             cButtonsEnable(ckbConnect.Checked);

@@ -1488,6 +1488,7 @@ namespace VideoWall
             this.tsslTarget,
             this.tsslProgress,
             this.tspbMain});
+			this.ssMain.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
 			this.ssMain.Location = new System.Drawing.Point(0, 483);
 			this.ssMain.Name = "ssMain";
 			this.ssMain.Size = new System.Drawing.Size(682, 22);
