@@ -255,21 +255,22 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// Takes the answer in ReceivedData, [F3, value, code, id]: I2C answers go to the VSC dialog
-        /// while it is shown; a setting is stored, shown and logged.
+        /// Takes the answer in ReceivedData, [F3, value, code, id]: the answer to the queued command is
+        /// stored, shown and logged; I2C answers go to the VSC dialog while it is shown.
         /// </summary>
         public void InvokeMethod()
         {
             if (ReceivedData[0] != 0xF3) return;
             byte value = ReceivedData[1], code = ReceivedData[2], id = ReceivedData[3];
 
-            if (fVSC.Visible && (code == 0x1E || code == 0x1F) && (curSend == null || curSend.Frame.Length >= 7))
+            // Only the queued command's answer is a setting; the dialogs' I2C and EEPROM frames go
+            // to the port directly and their answers carry the same codes as some settings.
+            if (curSend == null || code != waitCommand || id != SendSetID)
             {
-                fVSC.InvokeVSC();
+                if (fVSC.Visible && (code == 0x1E || code == 0x1F)) fVSC.InvokeVSC();
                 return;
             }
 
-            bool pending = curSend != null && code == waitCommand && id == SendSetID;
             eProtcol_CMD cmd = (eProtcol_CMD)code;
             if (cmd == eProtcol_CMD.VIDEOWALL_SET || cmd == eProtcol_CMD.VIDEOWALL_KEY)
             {
@@ -284,7 +285,7 @@ namespace VideoWall
                 ShowValue(id, cmd, value);
                 ShowStatus(id, cmd, value);
             }
-            if (pending) FinishSend(true);
+            FinishSend(true);
         }
         #endregion
 

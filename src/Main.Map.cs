@@ -135,7 +135,7 @@ namespace VideoWall
         private void cmsProperties_Click(object sender, EventArgs e)
         {
             if (selectedMon < 0) return;
-            fProperty.ShowDialog(this);
+            ShowDialogBox(fProperty);
         }
 
         // Add/Delete: the Add dialog when nothing is selected, else the selected monitors go.
@@ -143,7 +143,7 @@ namespace VideoWall
         {
             if (multiSelected == 0)
             {
-                fAdd.ShowDialog(this);
+                ShowDialogBox(fAdd);
                 return;
             }
             for (int i = MonCnt - 1; i >= 0; i--)
