@@ -39,6 +39,7 @@ namespace VideoWall
             icon.MouseUp += new MouseEventHandler(MonIcon_MouseUp);
             MonIcons[MonCnt] = icon;
             pControlPanel.Controls.Add(icon);
+            icon.BringToFront();
         }
 
         // A press on an icon selects it (a right press keeps a selection it belongs to, for the
@@ -147,13 +148,16 @@ namespace VideoWall
                 return;
             }
             for (int i = MonCnt - 1; i >= 0; i--)
-                if (mSelectedMon[i] != 0) DeleteMonitor(i);
+            {
+                if (mSelectedMon[i] == 0) continue;
+                Addlog("System", cMon[i].Name + " is deleted.", 0);
+                DeleteMonitor(i);
+            }
             SelectMonitors(new List<int>());
         }
 
         private void DeleteMonitor(int index)
         {
-            Addlog("System", cMon[index].Name + " is deleted.", 0);
             pControlPanel.Controls.Remove(MonIcons[index]);
             MonIcons[index].Dispose();
             for (int i = index; i < MonCnt - 1; i++)
