@@ -513,7 +513,7 @@ namespace VideoWall
             StringFormat _StringFlags = new StringFormat();
 
 
-            // Centering on both axes puts the vertical text in the middle of the tab rectangle.
+            // Centering on both axes puts the text in the middle of the tab rectangle.
             _StringFlags.Alignment = StringAlignment.Center;
             _StringFlags.LineAlignment = StringAlignment.Center;
 

@@ -426,8 +426,7 @@ namespace VideoWall
             byte key = fSetup.MainBoardType == 1
                 ? (byte)(eRemote_Minerva)Enum.Parse(typeof(eRemote_Minerva), name)
                 : (byte)(eRemote)Enum.Parse(typeof(eRemote), name);
-            foreach (byte id in TargetIDs())
-                SendFrame(new byte[] { 0xF3, (byte)eProtcol_CMD.VIDEOWALL_KEY, id, key });
+            SendCmd(eProtcol_CMD.VIDEOWALL_KEY, key);
         }
 
         /// <summary>

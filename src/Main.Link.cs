@@ -24,14 +24,16 @@ namespace VideoWall
 
         private Queue<SendItem> sendQueue = new Queue<SendItem>();
         private SendItem curSend;
+        // True while cTCP holds an open link: a failed Connect leaves it without a stream to close.
+        private bool tcpOpen = false;
         // A frame being collected from the serial port; answers are short, a long frame at most 272 bytes.
         private byte[] receiveFrame = new byte[0x200];
         #endregion
 
         #region "Target choice"
         /// <summary>
-        /// The Set IDs a command goes to: 0 with All Set; the selected wall cells; the selected
-        /// control-map monitors; else the tool-bar Set ID.
+        /// The Set IDs a command goes to: 0 with All Set; the selected wall cells or control-map
+        /// monitors of the tab shown; else the tool-bar Set ID.
         /// </summary>
         public List<byte> TargetIDs()
         {
@@ -40,12 +42,12 @@ namespace VideoWall
             {
                 ids.Add(0);
             }
-            else if (IsWallMultSelected())
+            else if (tcVideoWall.SelectedTab == tpVideoWall && IsWallMultSelected())
             {
                 foreach (DataGridViewCell cell in gvPanelConfig.SelectedCells)
                     ids.Add((byte)wall[cell.ColumnIndex * 10 + cell.RowIndex].SetID);
             }
-            else if (multiSelected > 1)
+            else if (tcVideoWall.SelectedTab == tpControlMap && multiSelected > 1)
             {
                 for (int i = 0; i < MonCnt; i++)
                     if (mSelectedMon[i] != 0) ids.Add((byte)cMon[i].ID);
@@ -124,7 +126,7 @@ namespace VideoWall
 
         private void SendNext()
         {
-            while (curSend == null && sendQueue.Count > 0 && ckbConnect.Checked)
+            while (curSend == null && sendQueue.Count > 0 && ckbConnect.Checked && !fEeprom.bwDownload.IsBusy)
             {
                 SendItem item = curSend = sendQueue.Dequeue();
                 SendCommand = item.Frame[1];
@@ -162,9 +164,7 @@ namespace VideoWall
 
         private string CommandName(byte code)
         {
-            foreach (RS232 row in Protocol)
-                if (row.Command == code) return row.StrName;
-            return ((eProtcol_CMD)code).ToString();
+            return ProtocolRow((eProtcol_CMD)code).StrName;
         }
         #endregion
 
@@ -193,7 +193,7 @@ namespace VideoWall
             {
                 if (!bReceivingData)
                 {
-                    if (b < 0xF0) continue;
+                    if (b <= 0xF0) continue;
                     DataCnt = 0;
                     DataMaxCnt = b == 0xFF ? 0 : b - 0xF0 + 1;
                     bReceivingData = true;
@@ -300,6 +300,7 @@ namespace VideoWall
                 Addlog("RS232", "No response from Set ID #" + SendSetID, 2);
                 FinishSend(false);
             }
+            if (curSend == null) SendNext();
             if (keypressWait > 0 && --keypressWait == 0) SelectTypedSetID();
             tsslCurTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             ScheduleCount();
@@ -432,7 +433,7 @@ namespace VideoWall
                 else
                 {
                     object target = fConnect.cbTargetIp.SelectedItem;
-                    ok = cTCP.Connect(target == null ? null : target.ToString(), "");
+                    ok = tcpOpen = cTCP.Connect(target == null ? null : target.ToString(), "");
                     if (!ok) Addlog("TCP", "Can't connect to the target IP.", 2);
                 }
                 if (!ok)
@@ -446,7 +447,8 @@ namespace VideoWall
                 sendQueue.Clear();
                 curSend = null;
                 if (SP.IsOpen) SP.Close();
-                cTCP.Close();
+                if (tcpOpen) cTCP.Close();
+                tcpOpen = false;
             }
             fEeprom.ckbConnect.Checked = ckbConnect.Checked;
             ckbConnect.Text = ckbConnect.Checked ? "Disconnect" : "Connect";
@@ -464,12 +466,13 @@ namespace VideoWall
             cmSource.Enabled = cmCoordinate.Enabled = cmReadInformation.Enabled = cmSetID.Enabled = cmReadAll.Enabled = enable;
             cmsStatusRead.Enabled = cmsStatusAuto.Enabled = enable;
             bScheduleStart.Enabled = enable;
+            bSetWallCfg.Enabled = fVideoWallCfg.bWallSet.Enabled = enable && fVideoWallCfg.ckbVideoWall.Checked && !fVideoWallCfg.ckbWallLock.Checked;
         }
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (SP.IsOpen) SP.Close();
-            cTCP.Close();
+            if (tcpOpen) cTCP.Close();
         }
         #endregion
 

@@ -311,7 +311,7 @@ namespace VideoWall
         #region "Presets"
         private string PresetPath(int n)
         {
-            return (strInfPath == "" ? Application.StartupPath : strInfPath) + strPresetInfPath[n];
+            return strInfPath + strPresetInfPath[n];
         }
 
         // Preset N saves the layout: its size and each cell's Set ID, x, y, xMax, yMax.

@@ -310,7 +310,7 @@ namespace VideoWall
                         this.timer.Start();
                     }
                 }
-                while (!goNext && waitCnt > 0) { }  // the last answer
+                while (!goNext && waitCnt > 0) System.Threading.Thread.Sleep(1);  // the last answer
             }
             else
             {
@@ -336,7 +336,7 @@ namespace VideoWall
                         this.timer.Start();
                     }
                 }
-                while (!goNext && waitCnt > 0) { }  // the last answer
+                while (!goNext && waitCnt > 0) System.Threading.Thread.Sleep(1);  // the last answer
             }                        
         }
 

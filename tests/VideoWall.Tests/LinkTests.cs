@@ -198,7 +198,9 @@ namespace VideoWall.Tests
                     Assert.Equal(11, rig.Main.cbSetID.SelectedIndex);
                     Assert.True(rig.Pump(() => rig.Main.cbSetID.SelectedIndex == 2, 3000));
 
-                    // Several control-map monitors selected: each gets the command in turn.
+                    // Several control-map monitors selected on the map shown: each gets the command in turn.
+                    var tabs = rig.Get<TabControl>("tcVideoWall");
+                    tabs.SelectedIndex = 1;
                     rig.Main.cMon[0].ID = 1;
                     rig.Main.cMon[1].ID = 3;
                     rig.Set("MonCnt", 2);
@@ -209,7 +211,8 @@ namespace VideoWall.Tests
                     Assert.Equal(31, rig.Mon(2).Values[CONTRAST]);
                     rig.Set("multiSelected", 0);
 
-                    // Several wall cells selected: cell [row, col] is wall[col * 10 + row].
+                    // Several wall cells selected on the wall shown: cell [row, col] is wall[col * 10 + row].
+                    tabs.SelectedIndex = 0;
                     rig.Main.fVideoWallCfg.ckbVideoWall.Checked = true;
                     rig.Main.fVideoWallCfg.cbHorizontal.SelectedIndex = 1;
                     rig.Main.fVideoWallCfg.cbVirtical.SelectedIndex = 1;

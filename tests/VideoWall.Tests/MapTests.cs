@@ -90,6 +90,7 @@ namespace VideoWall.Tests
                 using (var rig = Rig.Offline())
                 {
                     Main m = rig.Main;
+                    rig.Get<TabControl>("tcVideoWall").SelectedIndex = 1;
                     Assert.Null(AddByDialog(rig, "Lobby", 5, 5));
                     Assert.Null(AddByDialog(rig, "Hall", 7, 0));
                     Button lobby = m.MonIcons[0], hall = m.MonIcons[1];
