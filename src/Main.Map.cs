@@ -210,7 +210,7 @@ namespace VideoWall
             lines.Add("ShowSource=" + cfg.ckbSource.Checked);
             lines.Add("ShowSignal=" + cfg.ckbSignal.Checked);
             foreach (int i in AllWallCells())
-                lines.Add("Wall" + i + "=" + wall[i].SetID + "," + wall[i].x + "," + wall[i].y + "," + wall[i].xMax + "," + wall[i].yMax);
+                lines.Add("Wall" + i + "=" + WallLine(i));
 
             lines.Add("Monitors=" + MonCnt);
             for (int i = 0; i < MonCnt; i++)
@@ -295,13 +295,7 @@ namespace VideoWall
             if (v.ContainsKey("WallLock")) cfg.ckbWallLock.Checked = bool.Parse(v["WallLock"]);
             for (int i = 0; i < wall.Length; i++)
             {
-                if (!v.ContainsKey("Wall" + i)) continue;
-                string[] c = v["Wall" + i].Split(',');
-                wall[i].SetID = int.Parse(c[0]);
-                wall[i].x = int.Parse(c[1]);
-                wall[i].y = int.Parse(c[2]);
-                wall[i].xMax = int.Parse(c[3]);
-                wall[i].yMax = int.Parse(c[4]);
+                if (v.ContainsKey("Wall" + i)) ReadWallLine(i, v["Wall" + i]);
             }
 
             // Control map: the monitors of the file replace those shown.

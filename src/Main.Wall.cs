@@ -309,6 +309,22 @@ namespace VideoWall
         #endregion
 
         #region "Presets"
+        // One cell as presets and configuration files keep it: "SetID,x,y,xMax,yMax".
+        private string WallLine(int i)
+        {
+            return wall[i].SetID + "," + wall[i].x + "," + wall[i].y + "," + wall[i].xMax + "," + wall[i].yMax;
+        }
+
+        private void ReadWallLine(int i, string text)
+        {
+            string[] v = text.Split(',');
+            wall[i].SetID = int.Parse(v[0]);
+            wall[i].x = int.Parse(v[1]);
+            wall[i].y = int.Parse(v[2]);
+            wall[i].xMax = int.Parse(v[3]);
+            wall[i].yMax = int.Parse(v[4]);
+        }
+
         private string PresetPath(int n)
         {
             return strInfPath + strPresetInfPath[n];
@@ -323,7 +339,7 @@ namespace VideoWall
             lines.Add("Horizontal=" + gvPanelConfig.ColumnCount);
             lines.Add("Vertical=" + gvPanelConfig.RowCount);
             foreach (int i in AllWallCells())
-                lines.Add("Wall" + i + "=" + wall[i].SetID + "," + wall[i].x + "," + wall[i].y + "," + wall[i].xMax + "," + wall[i].yMax);
+                lines.Add("Wall" + i + "=" + WallLine(i));
             try
             {
                 File.WriteAllLines(PresetPath(n), lines.ToArray());
@@ -357,13 +373,7 @@ namespace VideoWall
                 else if (kv[0] == "Vertical") fVideoWallCfg.cbVirtical.SelectedIndex = int.Parse(kv[1]) - 1;
                 else if (kv[0].StartsWith("Wall"))
                 {
-                    Wall w = wall[int.Parse(kv[0].Substring(4))];
-                    string[] v = kv[1].Split(',');
-                    w.SetID = int.Parse(v[0]);
-                    w.x = int.Parse(v[1]);
-                    w.y = int.Parse(v[2]);
-                    w.xMax = int.Parse(v[3]);
-                    w.yMax = int.Parse(v[4]);
+                    ReadWallLine(int.Parse(kv[0].Substring(4)), kv[1]);
                 }
             }
             LoadingFile = loading;
