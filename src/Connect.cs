@@ -185,7 +185,7 @@ namespace VideoWall
 
 		void nudTcpPort_ValueChanged(object sender, EventArgs e)
 		{
-		
+			p.writeStatusBarComInfo(false);
 		}
 
 		/// <summary>

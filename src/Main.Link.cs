@@ -466,13 +466,15 @@ namespace VideoWall
             cmSource.Enabled = cmCoordinate.Enabled = cmReadInformation.Enabled = cmSetID.Enabled = cmReadAll.Enabled = enable;
             cmsStatusRead.Enabled = cmsStatusAuto.Enabled = enable;
             bScheduleStart.Enabled = enable;
-            bSetWallCfg.Enabled = fVideoWallCfg.bWallSet.Enabled = enable && fVideoWallCfg.ckbVideoWall.Checked && !fVideoWallCfg.ckbWallLock.Checked;
+            bSetWallCfg.Enabled = fVideoWallCfg.bWallSet.Enabled = enable && fVideoWallCfg.ckbVideoWall.Checked;
         }
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (SP.IsOpen) SP.Close();
             if (tcpOpen) cTCP.Close();
+            // The dialogs only hide: dispose them with the window, not in a finalizer.
+            foreach (Form f in new Form[] { fAbout, fSchedule, fConnect, fVideoWallCfg, fAdd, fProperty, fSetup, fEeprom, fVSC }) f.Dispose();
         }
         #endregion
 
@@ -483,13 +485,13 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// Shows a dialog that hides itself on close. Mono leaves the owner disabled when a modal
-        /// dialog hides instead of closing, so the window is enabled again afterwards.
+        /// Shows a dialog that hides itself on close. Mono leaves the program's other windows
+        /// disabled when a modal dialog hides instead of closing, so they are enabled again afterwards.
         /// </summary>
         public void ShowDialogBox(Form dialog)
         {
             dialog.ShowDialog(this);
-            Enabled = true;
+            foreach (Form f in Application.OpenForms) f.Enabled = true;
         }
 
         private void mInterface_Click(object sender, EventArgs e)

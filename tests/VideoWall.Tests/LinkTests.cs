@@ -33,6 +33,9 @@ namespace VideoWall.Tests
                     Assert.False(rig.Get<TabControl>("tcControl").Enabled);
                     Assert.True(File.Exists(rig.Get<string[]>("strCFG")[0]));
                     Assert.NotNull(rig.Main.Icon);
+                    // Closing disposes the dialogs, which only hide, so that no finalizer meets them at exit.
+                    rig.Call("Main_FormClosing", rig.Main, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                    Assert.True(rig.Main.fVSC.IsDisposed && rig.Main.fSetup.IsDisposed);
                 }
             });
         }
@@ -89,6 +92,8 @@ namespace VideoWall.Tests
                         Assert.True(rig.Main.mInterfaceIp.Checked);
                         Assert.False(rig.Main.mComPort.Enabled);
                         Assert.StartsWith("TCP/IP", rig.Main.tsslPort.Text);
+                        rig.Main.fConnect.nudTcpPort.Value = 5001;
+                        Assert.EndsWith(":5001", rig.Main.tsslPort.Text);
                         rig.Main.fConnect.rbSerial.Checked = true;
                         Assert.True(rig.Main.mInterfaceRS232.Checked);
                     }

@@ -42,10 +42,10 @@ namespace VideoWall.Tests
         }
 
         // Dialog f from the context menu: filled, OK (bAddProduct in both) clicked; returns the message box shown (closed at once).
-        static string Dialog(Rig rig, Form f, string menu, Action fill)
+        static string Dialog(Rig rig, Form f, string menu, Action fill, Func<bool> loaded)
         {
             string message = null;
-            Later(() => f.Visible, () =>
+            Later(() => f.Visible && loaded(), () =>
             {
                 fill();
                 Timer box = Later(() => Box() != null, () =>
@@ -74,12 +74,16 @@ namespace VideoWall.Tests
                 f.tbAddName.Text = name;
                 f.cbAddID.SelectedIndex = id - 1;
                 F<ComboBox>(f, "cbAddSize").SelectedIndex = size;
-            });
+            }, () => f.tbAddName.Text == rig.Main.cMon[rig.Main.MonCnt].Name);
         }
 
         static string PropertyByDialog(Rig rig, Action<Property> change)
         {
-            return Dialog(rig, rig.Main.fProperty, "cmsProperties_Click", () => change(rig.Main.fProperty));
+            // Filled once its Load shows the selected monitor's values, which it would otherwise overwrite.
+            Property f = rig.Main.fProperty;
+            Main.cProduct mon = rig.Main.cMon[rig.Main.selectedMon];
+            return Dialog(rig, f, "cmsProperties_Click", () => change(f),
+                () => f.tbProName.Text == mon.Name && f.cbProID.SelectedIndex == mon.ID - 1 && f.cbProSize.SelectedIndex == mon.Size);
         }
 
         [Fact]
@@ -117,7 +121,8 @@ namespace VideoWall.Tests
                     // Properties resizes the icon as its new size says.
                     Drag(rig, hall, 5, 5, 5, 5);
                     Assert.Null(PropertyByDialog(rig, f => { f.cbProSize.SelectedIndex = 9; f.tbProName.Text = "Hall B"; }));
-                    Assert.True(hall.Size == new Size(113, 75) && hall.Text == "Hall B");
+                    // Mono applies the window's new size as the X server confirms it: wait for that.
+                    Assert.True(rig.Pump(() => hall.Size == new Size(113, 75) && hall.Text == "Hall B", 2000));
 
                     // Add/Delete with a monitor selected deletes it.
                     rig.Call("cmsAddDelete_Click", null, EventArgs.Empty);
@@ -223,8 +228,13 @@ namespace VideoWall.Tests
                     Setup s = m.fSetup;
                     rig.Get<TabControl>("tcControl").Enabled = true;
                     Func<string, bool> on = name => rig.Get<Control>(name).Enabled;
+                    // Once the Communication dialog has shown and hidden, the Setup dialog takes input again.
                     rig.Call("mSetup_Click", null, EventArgs.Empty);
-                    Assert.True(s.Visible);
+                    s.Hide();
+                    Later(() => m.fConnect.Visible, m.fConnect.Hide);
+                    rig.Call("mCommunicationConfig_Click", null, EventArgs.Empty);
+                    rig.Call("mSetup_Click", null, EventArgs.Empty);
+                    Assert.True(s.Visible && s.rbBoardMinerva.Enabled);
 
                     // Minerva: no HD-SDI / HD-BasedT; controls of commands it lacks off; its remote map.
                     s.rbBoardMinerva.Checked = true;

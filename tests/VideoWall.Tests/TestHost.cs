@@ -118,9 +118,6 @@ namespace VideoWall.Tests
             {
                 Main.ckbConnect.Checked = false;
                 Main.Close();
-                // The dialogs live beside the window, not in it: dispose them here, not in a finalizer.
-                foreach (var f in typeof(Main).GetFields(All).Where(f => typeof(Form).IsAssignableFrom(f.FieldType)))
-                    ((Form)f.GetValue(Main)).Dispose();
                 Main.Dispose();
                 Application.DoEvents();
             }

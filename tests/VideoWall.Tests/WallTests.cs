@@ -102,6 +102,13 @@ namespace VideoWall.Tests
                     Assert.Equal(new[] { 2, 2, 1, 0 }, Position(rig, 21));
                     Assert.Equal(new[] { 2, 2, 0, 1 }, Position(rig, 12));
                     Assert.Equal(new[] { 2, 2, 1, 1 }, Position(rig, 22));
+
+                    // Set follows the link, locked or not.
+                    m.fVideoWallCfg.ckbWallLock.Checked = true;
+                    m.ckbConnect.Checked = false;
+                    Assert.False(m.bSetWallCfg.Enabled || m.fVideoWallCfg.bWallSet.Enabled);
+                    m.ckbConnect.Checked = true;
+                    Assert.True(m.bSetWallCfg.Enabled && m.fVideoWallCfg.bWallSet.Enabled);
                 }
             });
         }
