@@ -532,16 +532,17 @@ namespace VideoWall
 
              e.Graphics.DrawImage(bmp, e.Bounds.X, e.Bounds.Y);
              // The text is laid out in GetTabRect's rectangle rather than e.Bounds, turned a quarter
-             // turn so it reads downwards (vertical string formats draw nothing under Mono), and a
-             // copy of the format is passed.
+             // turn so it reads downwards (vertical string formats draw nothing under Mono).
              g.TranslateTransform(_TabBounds.X + _TabBounds.Width / 2f, _TabBounds.Y + _TabBounds.Height / 2f);
              g.RotateTransform(90);
-             g.DrawString(_TabPage.Text, _TabFont, _TextBrush, new RectangleF(-_TabBounds.Height / 2f, -_TabBounds.Width / 2f, _TabBounds.Height, _TabBounds.Width), new StringFormat(_StringFlags));
+             g.DrawString(_TabPage.Text, _TabFont, _TextBrush, new RectangleF(-_TabBounds.Height / 2f, -_TabBounds.Width / 2f, _TabBounds.Height, _TabBounds.Width), _StringFlags);
              g.ResetTransform();
 
 
              graph.Dispose();
              bmp.Dispose();
+             _TextBrush.Dispose();
+             _StringFlags.Dispose();
         }
 
         /// <summary>
@@ -601,11 +602,13 @@ namespace VideoWall
             // The one-pixel offset leaves the tab's leftmost pixel column as it was painted
             // before.
             e.Graphics.DrawImage(bmp, e.Bounds.X+1, e.Bounds.Y);
-            g.DrawString(_TabPage.Text, _TabFont, _TextBrush, _TabBounds, new StringFormat(_StringFlags));
+            g.DrawString(_TabPage.Text, _TabFont, _TextBrush, _TabBounds, _StringFlags);
 
 
             graph.Dispose();
             bmp.Dispose();
+            _TextBrush.Dispose();
+            _StringFlags.Dispose();
         }
 
         /// <summary>

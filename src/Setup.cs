@@ -128,6 +128,11 @@ namespace VideoWall
                     this.LakeHDMI3 = 0;
                     this.ckbLakeHDSDI.Checked = true;
                 }
+                else if (this.SubBoardType == 3)
+                {
+                    this.LakeHDMI3 = this.LakeHDSDI = 1;
+                    this.ckbLakeHDMI3.Checked = this.ckbLakeHDSDI.Checked = true;
+                }
 
                 this.rbBoardLake.Checked = true;
             }

@@ -182,14 +182,14 @@ namespace VideoWall
                     sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, System.Net.Sockets.ProtocolType.Udp);
                 iep = new IPEndPoint(IPAddress.Any, (int)p.fConnect.nudUdpPort.Value);
 
-                if (sock.LocalEndPoint == null)
-                {
-                    sock.Bind(iep);
-                    sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, new MulticastOption(IPAddress.Parse("239.255.250.250")));
-                    sock.ReceiveTimeout = p.SearchTimer*100;
-                }
                 try
                 {
+                    if (sock.LocalEndPoint == null)
+                    {
+                        sock.Bind(iep);
+                        sock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, new MulticastOption(IPAddress.Parse("239.255.250.250")));
+                        sock.ReceiveTimeout = p.SearchTimer*100;
+                    }
                     while (sock.ReceiveTimeout > 0)
                     {
                         try
@@ -211,17 +211,19 @@ namespace VideoWall
                         catch (Exception excep)
                         {
                             sock.ReceiveTimeout = 0;
-                            MessageBox.Show(excep.Message);
+                            if (!(excep is ThreadAbortException) && (excep as SocketException)?.SocketErrorCode != SocketError.TimedOut)
+                                MessageBox.Show(excep.Message);
                         }
                     }
                 }
                 catch (Exception e)
                 {
-                    MessageBox.Show(e.Message);
+                    if (!(e is ThreadAbortException))
+                        MessageBox.Show(e.Message);
                     return;
                 }
 
-                sock.Shutdown(SocketShutdown.Both);
+                try { sock.Shutdown(SocketShutdown.Both); } catch (SocketException) { }
                 sock.Close();
 
                 sock = null;
@@ -440,7 +442,7 @@ namespace VideoWall
                 {
                     Buffer.BlockCopy(tmpBuffer, 0, serialBuffer, 0, serialLength = readBytes);
                     Array.Clear(tmpBuffer, 0, tmpBuffer.Length);
-                    p.BeginInvoke(new InvokeDelegate(this.InvokeMethod_Serial));
+                    p.Invoke(new InvokeDelegate(this.InvokeMethod_Serial));
                 }
                 else if (tmpBuffer[0] == 'D' && tmpBuffer[1] == 'C' && tmpBuffer[2] == 'O' && tmpBuffer[3] == 'M')
                 {
@@ -456,7 +458,7 @@ namespace VideoWall
                     else
                 Buffer.BlockCopy(tmpBuffer, 4, serialBuffer, 0, serialLength);
                     Array.Clear(tmpBuffer, 0, tmpBuffer.Length);
-                    p.BeginInvoke(new InvokeDelegate(this.InvokeMethod_Serial));
+                    p.Invoke(new InvokeDelegate(this.InvokeMethod_Serial));
                 }
                 else if (tmpBuffer[0] == 0xFF && tmpBuffer[1] == 0xFE && tmpBuffer[3] <= 3 && ((tmpBuffer[5] ^ tmpBuffer[4]) & 0xFF) == 0xFF)
                 {
@@ -469,7 +471,7 @@ namespace VideoWall
                     else if (command == 0x6E)
                     {
                         tmpBuffer[Length] = 0;
-                        p.BeginInvoke(new InvokeDelegate(this.InvokeMethod_Message));
+                        p.Invoke(new InvokeDelegate(this.InvokeMethod_Message));
                     }
                     else if (command == 0x62)
                     {   // beep
@@ -533,7 +535,7 @@ namespace VideoWall
         
         public void InvokeMethod_Message()
         {
-            string msg = Encoding.UTF8.GetString(tmpBuffer, 6, (tmpBuffer[2] - 6));
+            string msg = Encoding.UTF8.GetString(tmpBuffer, 6, Math.Max(tmpBuffer[2] + (tmpBuffer[3] * 0x100) - 6, 0));
             log("DBOX: " + msg);
         }
 

@@ -304,8 +304,8 @@ namespace VideoWall
 			SendCnt = 0x03;
 			SendCmd = cmd;
 			SendChip = chip;
-			SendAddr = (SendDataLenth == 0x00) ? addr : SendAddr;
-			SendData = (SendDataLenth == 0x00) ? new byte[SendDataLenth = data.Length] : new byte[data.Length];
+			SendAddr = (SendDataLenth == 0x00 || data != SendData) ? addr : SendAddr;
+			SendData = (SendDataLenth == 0x00 || data != SendData) ? new byte[SendDataLenth = data.Length] : new byte[data.Length];
 			SendData = data;
 		}
 
@@ -618,9 +618,9 @@ namespace VideoWall
 					tspbMain.Maximum = MaxTimeCnt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
-
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -697,9 +697,9 @@ namespace VideoWall
 					e.Handled = true;
 				}
 			}
-			catch
-			{ 
-
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 		#endregion

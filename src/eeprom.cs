@@ -153,10 +153,10 @@ namespace VideoWall
             this.sbrx = 0;
             this.goFalse = false;
             this.rProtcol[2] = (byte) (cbSetID.SelectedIndex + 1);
+            p.SP.DiscardOutBuffer();
             this.bwDownload.RunWorkerAsync();
             this.bLoad.Enabled = this.bCopy.Enabled = bReset.Enabled = false;
             this.pgbProgress.Maximum = 0x2000;
-            p.SP.DiscardOutBuffer();
             this.Addlog("SYS", "Read Start.");
         }     
         #endregion
@@ -239,7 +239,7 @@ namespace VideoWall
             this.waitCnt = 3;
             this.SendCnt = 0;
             this.sbrx = 0;
-            this.pgbProgress.Maximum = this.MaxWriteCnt;
+            this.pgbProgress.Maximum = this.TotalMaxWriteCnt;
             this.bwDownload.RunWorkerAsync();
             this.Addlog("SYS", "Copy Start.");
             this.bLoad.Enabled = this.bCopy.Enabled = bReset.Enabled = false;
@@ -383,6 +383,7 @@ namespace VideoWall
             {
                 if (e.Error != null)
                 {
+                    this.Addlog("SYS", e.Error.Message);
                 }
                 else
                 {
@@ -418,8 +419,8 @@ namespace VideoWall
                         }
                         this.bwDownload.CancelAsync();
                     }
-                    this.bLoad.Enabled = this.bCopy.Enabled = bReset.Enabled = true;
                 }
+                this.bLoad.Enabled = this.bCopy.Enabled = bReset.Enabled = true;
             }
         }
 

@@ -119,6 +119,12 @@ namespace VideoWall.Tests
                     Eeprom f = Load(rig, 5);
                     Assert.Contains("No Response.", f.tbLog.Text);
 
+                    // The port gone during a copy: the error is logged and the buttons come back.
+                    rig.Main.SP.Close();
+                    F<CheckedListBox>(f, "clbTarget").SetItemChecked(0, true);
+                    Click(f, "bCopy", "not open", rig);
+                    Assert.True(F<Button>(f, "bLoad").Enabled && F<Button>(f, "bCopy").Enabled);
+
                     f.ckbConnect.Checked = true;
                     f.ckbConnect.Checked = false;
                     Assert.False(rig.Main.ckbConnect.Checked || rig.Main.SP.IsOpen || F<Button>(f, "bLoad").Enabled);
@@ -157,6 +163,11 @@ namespace VideoWall.Tests
                     Assert.True(rig.Pump(() => c14[0x50] == 0x33, 2000), "Block ID not written");
                     F<HScrollBar>(v, "hsbIscCvGgain").Value = -513;
                     Assert.True(rig.Pump(() => c14[0xC5] == 0x82 && c14[0xC6] == 0x01, 2000), "Green gain not written");
+                    // A new gain while the last one's low byte is still to go: both bytes go to its registers.
+                    F<HScrollBar>(v, "hsbIscCvGgain").Value = 300;
+                    Assert.True(rig.Pump(() => F<int>(v, "SendDataLenth") == 1, 2000));
+                    F<HScrollBar>(v, "hsbIscCvGgain").Value = -5;
+                    Assert.True(rig.Pump(() => c14[0xC5] == 0x80 && c14[0xC6] == 0x05, 2000), "Green gain split");
 
                     F<TextBox>(v, "tbI2cChip").Text = "74";
                     F<TextBox>(v, "tbI2cAddr").Text = "40";

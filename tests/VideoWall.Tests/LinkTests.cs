@@ -4,6 +4,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using MonitorStandIn;
@@ -134,6 +137,81 @@ namespace VideoWall.Tests
                         Assert.True(rig.Pump(() => rig.Main.cVal[0].CONTRAST == 33));
                     }
                     finally { box.Stop(); }
+                }
+            });
+        }
+
+        [Fact]
+        public void FlexSearchEndsQuietly_AndEachFrameFromABoxReachesTheWindow()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = Rig.Offline())
+                {
+                    var c = rig.Main.fConnect;
+                    c.rbTCPIP.Checked = c.ckbAPTFlex.Checked = true;
+                    var thread = typeof(Tcpc).GetField("receiveThread", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Func<bool> searching = () => ((Thread)thread.GetValue(rig.Main.cTCP)).IsAlive;
+                    Func<Form> box = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+
+                    // UDP port taken (by a socket that shares it with no one): the search shows why and ends.
+                    using (var taken = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                    {
+                        taken.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                        taken.Bind(new IPEndPoint(IPAddress.Any, 9131));
+                        rig.Call("refreshTargetIP");
+                        Assert.True(rig.Pump(() => box() != null), "no message");
+                        box().Invoke(new Action(() => box().DialogResult = DialogResult.OK));
+                        Assert.True(rig.Pump(() => !searching()));
+                    }
+
+                    // No box answers: the search ends at its time-out with no message.
+                    rig.Call("refreshTargetIP");
+                    Assert.True(rig.Pump(() => !searching(), 20000), "search did not end");
+                    Assert.Null(box());
+
+                    byte[] beacon = Encoding.ASCII.GetBytes("AMXB<-UUID=TEST>");
+                    rig.Call("refreshTargetIP");
+                    Assert.True(rig.Pump(() =>
+                    {
+                        using (var u = new UdpClient()) u.Send(beacon, beacon.Length, new IPEndPoint(IPAddress.Loopback, 9131));
+                        return rig.Pump(() => c.cbTargetIp.Items.Count > 0, 200);
+                    }));
+                    Assert.Contains("APT-Flex found: 127.0.0.1", rig.Main.log.Text);
+                    rig.Main.mComTargetIp.DropDownItems[0].PerformClick();
+
+                    // Two frames close together while the window is busy: each reaches it in turn.
+                    foreach (bool flex in new[] { true, false })
+                    {
+                        c.ckbAPTFlex.Checked = flex;
+                        var listener = new TcpListener(IPAddress.Loopback, flex ? 4999 : 5000);
+                        listener.Start();
+                        try
+                        {
+                            rig.Main.ckbConnect.Checked = true;
+                            using (var client = listener.AcceptTcpClient())
+                            {
+                                var s = client.GetStream();
+                                Action<byte[]> send = b => { s.Write(b, 0, b.Length); Thread.Sleep(50); };
+                                if (flex)
+                                {
+                                    rig.Main.SendTo(1, Main.eProtcol_CMD.CONTRAST, -1);
+                                    send(new byte[] { 0xF3, 33, CONTRAST, 1 });
+                                    send(new byte[] { 0xF3, 20, BRIGHTNESS, 1 });
+                                    Assert.True(rig.Pump(() => rig.Main.cVal[0].CONTRAST == 33));
+                                }
+                                else
+                                {
+                                    foreach (string text in new[] { "first", "second" })
+                                        send(new byte[] { 0xFF, 0xFE, (byte)(6 + text.Length), 0, 0x6E, 0x91 }.Concat(Encoding.UTF8.GetBytes(text)).ToArray());
+                                    Assert.True(rig.Pump(() => rig.Main.log.Text.Contains("DBOX: second")));
+                                    Assert.Contains("DBOX: first", rig.Main.log.Text);
+                                }
+                            }
+                            rig.Main.ckbConnect.Checked = false;
+                        }
+                        finally { listener.Stop(); }
+                    }
                 }
             });
         }
