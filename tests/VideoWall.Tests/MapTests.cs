@@ -167,7 +167,7 @@ namespace VideoWall.Tests
                     Main m = rig.Main;
                     string[] cfg = rig.Get<string[]>("strCFG");
                     Assert.True(cfg[0] == def && File.Exists(def));
-                    string dir = Path.Combine(Path.GetTempPath(), "videowall-map");
+                    string dir = Path.Combine(Path.GetTempPath(), "videowall-map" + System.Diagnostics.Process.GetCurrentProcess().Id); // runs side by side share no file
                     Directory.CreateDirectory(dir);
                     for (int i = 1; i < 4; i++) cfg[i] = Path.Combine(dir, "User" + i + ".Cfg");
 
