@@ -212,14 +212,14 @@ namespace VideoWall
                         {
                             sock.ReceiveTimeout = 0;
                             if (!(excep is ThreadAbortException) && (excep as SocketException)?.SocketErrorCode != SocketError.TimedOut)
-                                MessageBox.Show(excep.Message);
+                                p.BeginInvoke(new Action(() => MessageBox.Show(excep.Message)));
                         }
                     }
                 }
                 catch (Exception e)
                 {
                     if (!(e is ThreadAbortException))
-                        MessageBox.Show(e.Message);
+                        p.BeginInvoke(new Action(() => MessageBox.Show(e.Message)));
                     return;
                 }
 

@@ -159,10 +159,12 @@ namespace VideoWall.Tests
                     {
                         taken.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
                         taken.Bind(new IPEndPoint(IPAddress.Any, 9131));
+                        bool shown = false;
+                        var ok = new System.Windows.Forms.Timer { Interval = 50 };
+                        ok.Tick += (s, e) => { if (box() == null) return; ok.Dispose(); shown = true; box().DialogResult = DialogResult.OK; };
+                        ok.Start();
                         rig.Call("refreshTargetIP");
-                        Assert.True(rig.Pump(() => box() != null), "no message");
-                        box().Invoke(new Action(() => box().DialogResult = DialogResult.OK));
-                        Assert.True(rig.Pump(() => !searching()));
+                        Assert.True(rig.Pump(() => shown && !searching()), "no message");
                     }
 
                     // No box answers: the search ends at its time-out with no message.
