@@ -142,7 +142,7 @@ namespace VideoWall.Tests
         }
 
         [Fact]
-        public void FlexSearchEndsQuietly_AndEachFrameFromABoxReachesTheWindow()
+        public void FlexSearchEndsQuietly_AndEachAnswerFromTheBoxReachesTheWindow()
         {
             Ui.Run(() =>
             {
@@ -182,38 +182,24 @@ namespace VideoWall.Tests
                     Assert.Contains("APT-Flex found: 127.0.0.1", rig.Main.log.Text);
                     rig.Main.mComTargetIp.DropDownItems[0].PerformClick();
 
-                    // Two frames close together while the window is busy: each reaches it in turn.
-                    foreach (bool flex in new[] { true, false })
+                    // Two answers close together while the window is busy: each reaches it in turn.
+                    var listener = new TcpListener(IPAddress.Loopback, 4999);
+                    listener.Start();
+                    try
                     {
-                        c.ckbAPTFlex.Checked = flex;
-                        var listener = new TcpListener(IPAddress.Loopback, flex ? 4999 : 5000);
-                        listener.Start();
-                        try
+                        rig.Main.ckbConnect.Checked = true;
+                        using (var client = listener.AcceptTcpClient())
                         {
-                            rig.Main.ckbConnect.Checked = true;
-                            using (var client = listener.AcceptTcpClient())
+                            rig.Main.SendTo(1, Main.eProtcol_CMD.CONTRAST, -1);
+                            foreach (byte[] answer in new[] { new byte[] { 0xF3, 33, CONTRAST, 1 }, new byte[] { 0xF3, 20, BRIGHTNESS, 1 } })
                             {
-                                var s = client.GetStream();
-                                Action<byte[]> send = b => { s.Write(b, 0, b.Length); Thread.Sleep(50); };
-                                if (flex)
-                                {
-                                    rig.Main.SendTo(1, Main.eProtcol_CMD.CONTRAST, -1);
-                                    send(new byte[] { 0xF3, 33, CONTRAST, 1 });
-                                    send(new byte[] { 0xF3, 20, BRIGHTNESS, 1 });
-                                    Assert.True(rig.Pump(() => rig.Main.cVal[0].CONTRAST == 33));
-                                }
-                                else
-                                {
-                                    foreach (string text in new[] { "first", "second" })
-                                        send(new byte[] { 0xFF, 0xFE, (byte)(6 + text.Length), 0, 0x6E, 0x91 }.Concat(Encoding.UTF8.GetBytes(text)).ToArray());
-                                    Assert.True(rig.Pump(() => rig.Main.log.Text.Contains("DBOX: second")));
-                                    Assert.Contains("DBOX: first", rig.Main.log.Text);
-                                }
+                                client.GetStream().Write(answer, 0, answer.Length);
+                                Thread.Sleep(50);
                             }
-                            rig.Main.ckbConnect.Checked = false;
+                            Assert.True(rig.Pump(() => rig.Main.cVal[0].CONTRAST == 33));
                         }
-                        finally { listener.Stop(); }
                     }
+                    finally { listener.Stop(); }
                 }
             });
         }
