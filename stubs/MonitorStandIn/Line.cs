@@ -1,5 +1,5 @@
 // Stand-in for the RS-232 line the monitors share: takes the host's bytes, cuts them into frames
-// (DESIGN.md section 4), hands each to the monitor of its Set ID and gives back the answers.
+// (as the wire protocol lays them out), hands each to the monitor of its Set ID and gives back the answers.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,5 @@
 // Stand-in for one display monitor on the RS-232 line: its setting table, I2C registers and EEPROM,
-// answering the frames of DESIGN.md section 4 as the program expects them.
+// answering the frames of the wire protocol as the program expects them.
 using System;
 using System.Collections.Generic;
 

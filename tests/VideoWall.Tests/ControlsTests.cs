@@ -1,4 +1,4 @@
-// Jobs 7-13: the control tabs against a stand-in monitor (Set ID 1) over a pty: a change reaches the
+// The control tabs against a stand-in monitor (Set ID 1) over a pty: a change reaches the
 // monitor's table, a value the monitor holds comes back into its control by Read.
 using System;
 using System.Linq;

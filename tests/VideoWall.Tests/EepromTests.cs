@@ -1,4 +1,4 @@
-// Jobs 21 (Eeprom dialog) and 22 (VSC dialog) through a real Main and stand-in monitors on a pty.
+// The Eeprom and VSC dialogs, through a real Main and stand-in monitors on a pty.
 using System;
 using System.Linq;
 using System.Reflection;

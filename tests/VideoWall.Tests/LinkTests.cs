@@ -1,4 +1,4 @@
-// Jobs 1-6: start, serial set-up, IP box discovery, connect, log, target choice.
+// Start, serial set-up, IP box discovery, connect, log, target choice.
 using System;
 using System.Diagnostics;
 using System.IO;

@@ -1,4 +1,4 @@
-// Jobs 18 (control map), 19 (configuration files), 20 (board setup) through a real Main, and the rules
+// The control map, configuration files and board setup, through a real Main, and the rules
 // they rest on: the Add and Property dialogs refuse a name or Set ID in use; a file round trip restores
 // the connection, board, wall layout and monitors.
 using System;

@@ -1,4 +1,4 @@
-// Jobs 23 (Schedule dialog and tab) and 24 (About), through a real Main.
+// The Schedule dialog and tab, and About, through a real Main.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Jobs 14 (status), 15 (wall layout and Set), 16 (cell menu), 17 (presets and modes), through a
+// Status, wall layout and Set, the cell menu, presets and modes, through a
 // real Main and a 2 x 2 wall of stand-in monitors (Set IDs 11, 12, 21, 22), and the rules they rest on.
 using System;
 using System.IO;
