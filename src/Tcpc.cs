@@ -41,7 +41,7 @@ namespace VideoWall
 
         private TcpClient client = new TcpClient();
 
-        public int IinkCnt;
+        public int LinkCnt;
 
         public byte[] tmpBuffer;
 
@@ -71,10 +71,7 @@ namespace VideoWall
         {
             get
             {
-                if (this.client != null)
-                    return true;
-                else
-                    return false;
+                return this.client != null;
             }
         }
 
@@ -84,10 +81,7 @@ namespace VideoWall
         {
             p = P;
 
-            for(int i = 0; i < 20; i++)
-            {
-                this.client = null;
-            }
+            this.client = null;
 
             this.tmpBuffer = new byte[1512];
             this.addr = new ArrayList();
@@ -118,7 +112,7 @@ namespace VideoWall
             this.timer.Tick += new System.EventHandler(this.Timer_TickTask);
             this.timer.Start();
 
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < link.Length; i++)
             {
                 link[i] = new Link();
             }
@@ -132,8 +126,8 @@ namespace VideoWall
 
         public void ClearLinkdata()
         {
-            this.IinkCnt = 0;
-            for (int i = 0; i < 100; i++)
+            this.LinkCnt = 0;
+            for (int i = 0; i < link.Length; i++)
                 link[i] = new Link();
         }
 
@@ -171,7 +165,7 @@ namespace VideoWall
         Socket sock;
         IPEndPoint iep;
 
-        public delegate void MyDelegate(String myl, byte[] cc, IPAddress ip);
+        public delegate void MyDelegate(String name, byte[] data, IPAddress ip);
 
         Thread receiveThread;
         private void ReceiveData()
@@ -197,7 +191,6 @@ namespace VideoWall
                             byte[] receivedData = new byte[1024];
                             EndPoint remoteEP = iep;
                             int receivedBytes = sock.ReceiveFrom(receivedData, ref remoteEP);
-                            string receivedText = Encoding.ASCII.GetString(receivedData, 0, receivedBytes);
 
                             object[] objs = new object[3];
                             objs[0] = "APT-Flex";
@@ -205,7 +198,7 @@ namespace VideoWall
                             objs[2] = ((IPEndPoint)remoteEP).Address;
                             if (receivedData[0] == 'A' && receivedData[1] == 'M' && receivedData[2] == 'X' && receivedData[3] == 'B')
                             {
-                                p.BeginInvoke(new MyDelegate(InvokeMethod_SearchFlex), objs);
+                                p.BeginInvoke(new MyDelegate(InvokeMethod_Search), objs);
                             }
                         }
                         catch (Exception excep)
@@ -240,7 +233,6 @@ namespace VideoWall
                         try
                         {
                             Byte[] receivedBytes = rclient.Receive(ref RemoteIpEndPoint);   // receive.
-                            string returnText = Encoding.UTF8.GetString(receivedBytes);
 
                             object[] objs = new object[3];
                             objs[0] = "DBOX";
@@ -248,7 +240,7 @@ namespace VideoWall
                             objs[2] = RemoteIpEndPoint.Address;
 
                             if (receivedBytes[0] == 'D' && receivedBytes[1] == 'B' && receivedBytes[2] == 'O' && receivedBytes[3] == 'X')
-                                p.BeginInvoke(new MyDelegate(InvokeMethod_SearchFlex), objs);
+                                p.BeginInvoke(new MyDelegate(InvokeMethod_Search), objs);
                         }
                         catch (Exception e)
                         {
@@ -265,7 +257,7 @@ namespace VideoWall
 
         public void FindDevice(IPAddress myip)
         {
-            this.IinkCnt = 0;
+            this.LinkCnt = 0;
 
             if (p.fConnect.ckbAPTFlex.Checked)
             {
@@ -278,31 +270,22 @@ namespace VideoWall
                 return;
             }
             // 여러개의 어댑터가 설치된 경우 
-            IEnumerator ie2 = mask.GetEnumerator();
-
-            this.IinkCnt = 0;
+            this.LinkCnt = 0;
             this.rdCount = 5;
 
+            if (!receiveThread.IsAlive)
             {
-
-                if (!receiveThread.IsAlive)
-                {
-                    receiveThread = new Thread(new ThreadStart(this.ReceiveData));
-                    receiveThread.IsBackground = true;
-                    receiveThread.Start();
-                }
+                receiveThread = new Thread(new ThreadStart(this.ReceiveData));
+                receiveThread.IsBackground = true;
+                receiveThread.Start();
             }
 
             foreach (IPAddress add in addr)
             {
-                ie2.MoveNext();
-                IPAddress mask = (IPAddress)ie2.Current;
-
                     if (add == myip)
                     {
                         this.ThisIP = myip;
 
-                        IPEndPoint ep = new IPEndPoint(myip, (int)p.fConnect.nudUdpPort.Value);
                         // Send Data ========================
                         UdpClient client = new UdpClient(AddressFamily.InterNetwork);
 
@@ -310,8 +293,8 @@ namespace VideoWall
 
                         try
                         {
-                            byte[] bytesFile = Encoding.ASCII.GetBytes("DCTL");   // Search Ip 을 요청하는 패킷. 
-                            client.Send(bytesFile, bytesFile.Length, remoteEP);
+                            byte[] request = Encoding.ASCII.GetBytes("DCTL");   // Search Ip 을 요청하는 패킷. 
+                            client.Send(request, request.Length, remoteEP);
                             client.Close();
                         }
                         catch (Exception e)
@@ -344,7 +327,7 @@ namespace VideoWall
                 if (!result.AsyncWaitHandle.WaitOne(2000, false))
                 {
                     client.Close();
-                    MessageBox.Show("Target IP(" + server.ToString() + ") is the invalied address.", "Error", MessageBoxButtons.OK);
+                    MessageBox.Show("Target IP(" + server + ") is the invalied address.", "Error", MessageBoxButtons.OK);
                     return false;
                 }
                 client.EndConnect(result);
@@ -352,7 +335,7 @@ namespace VideoWall
                 stream = client.GetStream();
                 if (this.bwReceiver != null)
                     this.bwReceiver.CancelAsync();
-                this.bwConnector_DoWork();
+                this.RunReceiver();
             }
             catch (Exception e)
             {
@@ -376,8 +359,8 @@ namespace VideoWall
                 int count = 6 + data.Length;
                 byte[] sendBuff = new byte[count];
 
-                byte[] tmpBuff = { 0xFF, 0xFE, (byte)count, (byte)((count >> 8) & 0xFF), command, (byte)(~command) };
-                Buffer.BlockCopy(tmpBuff, 0, sendBuff, 0, 6); // header 길이.
+                byte[] header = { 0xFF, 0xFE, (byte)count, (byte)((count >> 8) & 0xFF), command, (byte)(~command) };
+                Buffer.BlockCopy(header, 0, sendBuff, 0, 6); // header 길이.
                 Buffer.BlockCopy(data, 0, sendBuff, 6, data.Length);
                 stream.Write(sendBuff, 0, sendBuff.Length);
 
@@ -401,9 +384,8 @@ namespace VideoWall
                 int count = 4 + Length;
                 byte[] sendBuff = new byte[count];
                 
-                byte[] tmpBuff = new byte[4];
-                tmpBuff = Encoding.ASCII.GetBytes(new char[] { 'D', 'C', 'O', 'M' }, 0, 4);
-                Buffer.BlockCopy(tmpBuff, 0, sendBuff, 0, 4); // header 길이.
+                byte[] header = Encoding.ASCII.GetBytes(new char[] { 'D', 'C', 'O', 'M' }, 0, 4);
+                Buffer.BlockCopy(header, 0, sendBuff, 0, 4); // header 길이.
                 Buffer.BlockCopy(data, 0, sendBuff, 4, Length);
                 stream.Write(sendBuff, 0, sendBuff.Length);
 
@@ -418,13 +400,13 @@ namespace VideoWall
             }
         }
 
-        private void bwConnector_DoWork()
+        private void RunReceiver()
         {
             try
             {
                 bwReceiver = new BackgroundWorker();
                 bwReceiver.WorkerSupportsCancellation = true;
-                bwReceiver.DoWork += new DoWorkEventHandler(this.StartReceive);
+                bwReceiver.DoWork += new DoWorkEventHandler(this.bwReceiver_DoWork);
                 bwReceiver.RunWorkerAsync();
                 Array.Clear(this.tmpBuffer, 0, this.tmpBuffer.Length);
             }
@@ -485,7 +467,7 @@ namespace VideoWall
             }
         }
 
-        private void StartReceive(object sender, DoWorkEventArgs e)
+        private void bwReceiver_DoWork(object sender, DoWorkEventArgs e)
         {
             while (this.Connected)
             {
@@ -510,26 +492,21 @@ namespace VideoWall
             p.InvokeMethod();
         }
 
-        public void InvokeMethod_SearchFlex(String myl, byte[] cc, IPAddress ip)
+        public void InvokeMethod_Search(String name, byte[] data, IPAddress ip)
         {
-            Encoding Ecoder = Encoding.ASCII;
-            char[] cchar = new char[Ecoder.GetCharCount(cc, 0, cc.Length)];
-            Ecoder.GetChars(cc, 0, cc.Length, cchar, 0);
-            String endata = new String(cchar);
-
-            if (IinkCnt < 0 || IinkCnt >= this.link.Length)
+            if (LinkCnt < 0 || LinkCnt >= this.link.Length)
                 return;
 
-            this.link[IinkCnt].IpAddress = ip.ToString();
+            this.link[LinkCnt].IpAddress = ip.ToString();
 
 
-            for( int i = 0; i < IinkCnt; i++)
+            for( int i = 0; i < LinkCnt; i++)
             {
-               if( link[i].IpAddress == link[IinkCnt].IpAddress) return;
+               if( link[i].IpAddress == link[LinkCnt].IpAddress) return;
             }
 
-            p.AddListTargetIp(IinkCnt, myl);
-            IinkCnt++;
+            p.AddListTargetIp(LinkCnt, name);
+            LinkCnt++;
         }
 
         
