@@ -67,23 +67,23 @@ namespace VideoWall
 		#region "Connect.cs Function"
 
 		/// <summary>
-		/// infs chooses the list: 0 is serial ports, 1 is host IPs, 2 is target IPs. Any other
+		/// list chooses the list: 0 is serial ports, 1 is host IPs, 2 is target IPs. Any other
 		/// value leaves an empty ComboBox, so the method returns false. Returns true only when an
-		/// item's text equals Port exactly.
+		/// item's text equals item exactly.
 		/// </summary>
-		public bool selPortIndex(int infs,string Port)
+		public bool selPortIndex(int list,string item)
 		{
 			ComboBox C = new ComboBox();
 			int Index = 0;
 			
-			if(infs == 0){C = cbSerialPort;}
-			if(infs == 1){C = cbMyIP;}
-			if(infs == 2){C = cbTargetIp;}
+			if(list == 0){C = cbSerialPort;}
+			if(list == 1){C = cbMyIP;}
+			if(list == 2){C = cbTargetIp;}
 			
-			if(C.Items.Count == 0  || Port == null) return false;
+			if(C.Items.Count == 0  || item == null) return false;
 			for(int i=0;i<C.Items.Count;i++)
 			{
-				if(Port == C.Items[i].ToString())
+				if(item == C.Items[i].ToString())
 				{
 					C.SelectedIndex = Index;
 					break;
@@ -106,7 +106,7 @@ namespace VideoWall
 			if(cbSerialPort.SelectedItem == null) return;
 			String str = cbSerialPort.SelectedItem.ToString();
 			if(str == null) return ;			
-			p.SP.PortName = cbSerialPort.SelectedItem.ToString();
+			p.SP.PortName = str;
 			p.MenuStripSel(0, p.SP.PortName,p.mPort);
 		}
 		
@@ -139,8 +139,7 @@ namespace VideoWall
 
 		void PortReflesh_Click(object sender, EventArgs e)
 		{
-			p.logtext = "Reflesh Serial Port!";
-			p.Addlog("System", p.logtext, 0);
+			p.Addlog("System", "Reflesh Serial Port!", 0);
 			p.refleshPort();
 		}
 		

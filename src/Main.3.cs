@@ -116,10 +116,10 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// Delegate types that let a logging call taking an index, text and type, or a
+        /// Delegate types that let a logging call taking a source, text and type, or a
         /// parameterless action, be held and passed as values.
         /// </summary>
-        private delegate void AddlogCallback(string index, string text, int type);
+        private delegate void AddlogCallback(string source, string text, int type);
         public delegate void InvokeDelegate();
 
         /// <summary>

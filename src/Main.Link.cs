@@ -381,10 +381,10 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// Checks the menu item of the entry chosen in the Communication dialog (infs 0 port, 1 host IP,
+        /// Checks the menu item of the entry chosen in the Communication dialog (list 0 port, 1 host IP,
         /// 2 target IP) and refreshes the status bar.
         /// </summary>
-        public void MenuStripSel(int infs, string item, ToolStripMenuItem[] items)
+        public void MenuStripSel(int list, string item, ToolStripMenuItem[] items)
         {
             foreach (ToolStripMenuItem m in items)
                 if (m != null) m.Checked = m.Text == item;
@@ -525,17 +525,17 @@ namespace VideoWall
         /// <summary>
         /// Writes a line to the Log tab: type 0 information, 1 data, 2 error. Safe from any thread.
         /// </summary>
-        public void Addlog(string index, string text, int type = 0)
+        public void Addlog(string source, string text, int type = 0)
         {
             if (log.InvokeRequired)
             {
                 // A line from another thread after the window has closed has nowhere to go.
-                try { log.BeginInvoke(new AddlogCallback(Addlog), index, text, type); }
+                try { log.BeginInvoke(new AddlogCallback(Addlog), source, text, type); }
                 catch (InvalidOperationException) { }
                 return;
             }
             string[] kind = { "", "Data ", "Error " };
-            log.AppendText(DateTime.Now.ToString("HH:mm:ss") + logIndex + index + logIndex + kind[type] + text + "\r\n");
+            log.AppendText(DateTime.Now.ToString("HH:mm:ss") + logSeparator + source + logSeparator + kind[type] + text + "\r\n");
         }
 
         private void ClearLog_Click(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace VideoWall
     public partial class Main : System.Windows.Forms.Form
 	{
 
-		public string logIndex = "  ";
+		public string logSeparator = "  ";
 		public string logtext = "";
 
         public bool LoadingFile = false;

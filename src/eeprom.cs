@@ -126,12 +126,12 @@ namespace VideoWall
             this.dgvEEprom.Size = new Size(dgvEEprom.RowHeadersWidth + dgvEEprom.Columns[0].Width * dgvEEprom.ColumnCount + 2, dgvEEprom.ColumnHeadersHeight + dgvEEprom.Rows[0].Height * dgvEEprom.RowCount + 2);
         }
 
-        public void Addlog(string index, string text)
+        public void Addlog(string source, string text)
         {
             try
             {
                 this.tbLog.ForeColor = Color.Black;
-                this.tbLog.Text = this.tbLog.Text + index + ": ";
+                this.tbLog.Text = this.tbLog.Text + source + ": ";
                 this.tbLog.Text = this.tbLog.Text + text + "\r\n";
                 this.tbLog.SelectionStart = this.tbLog.Text.Length;
                 this.tbLog.ScrollToCaret();
