@@ -164,7 +164,7 @@ namespace VideoWall
 											{0x0F, 0xAA, 0x2D, 0x2D}, //PS13
 											{0x0F, 0xAA, 0x36, 0x36}  //PS14
 										 };
-		int time = 0xFF;
+		int loadStep = 0xFF;
 		int CheckCnt;
 		bool bResivedData;
 		int SendCnt;
@@ -177,7 +177,7 @@ namespace VideoWall
 		bool WaitCmd;
 		byte valueH;
 
-		int MaxTimeCnt = 0x12;
+		int LoadStepCnt = 0x12;
 		byte[] buffer = new byte[10];
 		byte[] setCmd = { 0xF7, 0x1E, 0x00, 0x14, 0x02, 0x02, 0x00, 0x00 };//Write
 		byte[] getCmd = { 0xF6, 0x1F, 0x00, 0x14, 0x02, 0x11, 0x00 }; //Read
@@ -239,51 +239,51 @@ namespace VideoWall
 		public void Timer_TickTask(object sender, EventArgs e)
 		{
 			CheckCnt++;
-			if (time < MaxTimeCnt)
+			if (loadStep < LoadStepCnt)
 			{
 				if (bResivedData)
 				{
-					if (time % MaxTimeCnt == 0x00)
+					if (loadStep % LoadStepCnt == 0x00)
 						SendCommand(0x01, 0x14, 0x10, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x01)
+					if (loadStep % LoadStepCnt == 0x01)
 						SendCommand(0x02, 0x14, 0x11, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x02)
+					if (loadStep % LoadStepCnt == 0x02)
 						SendCommand(0x03, 0x14, 0x50, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x03)
+					if (loadStep % LoadStepCnt == 0x03)
 						SendCommand(0x04, 0x1C, 0xAA, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x04)
+					if (loadStep % LoadStepCnt == 0x04)
 						SendCommand(0x05, 0x14, 0x60, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x05)
+					if (loadStep % LoadStepCnt == 0x05)
 						SendCommand(0x06, 0x1C, 0x10, new byte[]{0x00});	//0x00 = Off, 0x01 = On
-					if (time % MaxTimeCnt == 0x06)
+					if (loadStep % LoadStepCnt == 0x06)
 						SendCommand(0x07, 0x1C, 0x20, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x07)
+					if (loadStep % LoadStepCnt == 0x07)
 						SendCommand(0x08, 0x74, 0x37, new byte[]{0x00});	
-					if (time % MaxTimeCnt == 0x08)
+					if (loadStep % LoadStepCnt == 0x08)
 						SendCommand(0x09, 0x1C, 0x01, new byte[]{0x00});
-					if (time % MaxTimeCnt == 0x09)
+					if (loadStep % LoadStepCnt == 0x09)
 						SendCommand(0x0A, 0x14, 0xC1, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0A)
+					if (loadStep % LoadStepCnt == 0x0A)
 						SendCommand(0x0B, 0x14, 0xC9, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0B)
+					if (loadStep % LoadStepCnt == 0x0B)
 						SendCommand(0x0C, 0x14, 0xC2, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0C)
+					if (loadStep % LoadStepCnt == 0x0C)
 						SendCommand(0x0D, 0x14, 0xC3, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0D)
+					if (loadStep % LoadStepCnt == 0x0D)
 						SendCommand(0x0E, 0x14, 0xC4, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0E)
+					if (loadStep % LoadStepCnt == 0x0E)
 						SendCommand(0x0F, 0x14, 0xC5, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x0F)
+					if (loadStep % LoadStepCnt == 0x0F)
 						SendCommand(0x10, 0x14, 0xC6, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x10)
+					if (loadStep % LoadStepCnt == 0x10)
 						SendCommand(0x11, 0x14, 0xC7, new byte[] { 0x00 });
-					if (time % MaxTimeCnt == 0x11)
+					if (loadStep % LoadStepCnt == 0x11)
 						SendCommand(0x12, 0x14, 0xC8, new byte[] { 0x00 });
 
 					bResivedData = false;
-					time++;
+					loadStep++;
 					CheckCnt = 0;
-					tspbMain.Value = time;
+					tspbMain.Value = loadStep;
 				}
 			}
 			else
@@ -305,7 +305,8 @@ namespace VideoWall
 			SendCmd = cmd;
 			SendChip = chip;
 			SendAddr = (SendDataLenth == 0x00 || data != SendData) ? addr : SendAddr;
-			SendData = (SendDataLenth == 0x00 || data != SendData) ? new byte[SendDataLenth = data.Length] : new byte[data.Length];
+			if (SendDataLenth == 0x00 || data != SendData)
+				SendDataLenth = data.Length;
 			SendData = data;
 		}
 
@@ -611,11 +612,11 @@ namespace VideoWall
 						return;
 					}
 					CheckCnt = 0;
-					time = 0;
+					loadStep = 0;
 					Timer.Start();
 					bResivedData = true;
 					tspbMain.Value = 0;
-					tspbMain.Maximum = MaxTimeCnt;
+					tspbMain.Maximum = LoadStepCnt;
 				}
 			}
 			catch (Exception ex)
@@ -676,19 +677,16 @@ namespace VideoWall
 				{
 					if (sender == tbIscCvRgain)
 					{
-						int value = Convert.ToInt32(tbIscCvRgain.Text);
-						hsbIscCvRgain.Value = value;
+						hsbIscCvRgain.Value = Convert.ToInt32(tbIscCvRgain.Text);
 					}
 					if (sender == tbIscCvGgain)
 					{
-						int value = Convert.ToInt32(tbIscCvGgain.Text);
-						hsbIscCvGgain.Value = value;
+						hsbIscCvGgain.Value = Convert.ToInt32(tbIscCvGgain.Text);
 					}
 
 					if (sender == tbIscCvBgain)
 					{
-						int value = Convert.ToInt32(tbIscCvBgain.Text);
-						hsbIscCvBgain.Value = value;
+						hsbIscCvBgain.Value = Convert.ToInt32(tbIscCvBgain.Text);
 					}
 					e.Handled = true;
 				}

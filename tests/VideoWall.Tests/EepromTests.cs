@@ -151,7 +151,7 @@ namespace VideoWall.Tests
                     VSC v = rig.Main.fVSC;
                     Assert.True(v.Visible);
                     F<Button>(v, "btLoadAll").PerformClick();
-                    Assert.True(rig.Pump(() => F<int>(v, "time") == 0x12 && F<bool>(v, "bResivedData"), 10000), "Load All did not end");
+                    Assert.True(rig.Pump(() => F<int>(v, "loadStep") == 0x12 && F<bool>(v, "bResivedData"), 10000), "Load All did not end");
                     Assert.Equal(9, F<ComboBox>(v, "cbAplId").SelectedIndex);
                     Assert.Equal(0x21, F<ComboBox>(v, "cbAplBid").SelectedIndex);
                     Assert.Equal("-300", F<TextBox>(v, "tbIscCvRgain").Text);
