@@ -152,7 +152,7 @@ namespace VideoWall
         /* RS232 communication object */
         public struct RS232
         {
-            //* Value
+            // Value
             public Byte Command;
             /// <summary>
             /// Names repeat in the table: "FACTORY_COLOR" appears thirty times, and "VW_ANALOG" and
@@ -519,11 +519,10 @@ namespace VideoWall
 
              Bitmap bmp;
              Graphics graph;
-             Rectangle rct = e.Bounds;
 
              // The bitmap and its Graphics must outlive the DrawImage call, so both are disposed
              // only at the end.
-             bmp = new Bitmap(rct.Width, e.Bounds.Height);
+             bmp = new Bitmap(e.Bounds.Width, e.Bounds.Height);
              graph = System.Drawing.Graphics.FromImage(bmp);
              graph.Clear(this.BackColor);
 
@@ -585,14 +584,10 @@ namespace VideoWall
             _StringFlags.Alignment = StringAlignment.Center;
             _StringFlags.LineAlignment = StringAlignment.Center;
 
-            Rectangle rect = e.Bounds;
-            rect = new Rectangle(0, 0, rect.Width, rect.Height);
-
             Bitmap bmp;
             Graphics graph;
-            Rectangle rct = e.Bounds;
 
-            bmp = new Bitmap(rct.Width, e.Bounds.Height);
+            bmp = new Bitmap(e.Bounds.Width, e.Bounds.Height);
             graph = System.Drawing.Graphics.FromImage(bmp);
             graph.Clear(this.BackColor);
 
@@ -667,7 +662,7 @@ namespace VideoWall
 
             InformationViewSize();
         }
-        #endregion;
+        #endregion
         #region "public Main"
 
         public Main()
@@ -686,17 +681,15 @@ namespace VideoWall
             fVSC = new VSC(this);
             cTCP = new Tcpc(this);
 
-            // Wall takes i + 0xB, and cMon takes "Monitor" plus i, 3 and i + 1, so index 0 gets
+            // Wall takes i + 11, and cMon takes "Monitor" plus i, 3 and i + 1, so index 0 gets
             // "Monitor0" and 1.
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < wall.Length; i++)
             {
-                this.wall[i] = new Wall(i + 0xB);
+                this.wall[i] = new Wall(i + 11);
                 this.cVal[i] = new cValue();
                 this.cMon[i] = new cProduct("Monitor" + i, 3, i + 1);
             }
 
-
-            string strTemp = "  Set ID: #";
 
             cButtonsEnable(false);
 
@@ -705,9 +698,9 @@ namespace VideoWall
             // arguments, leaving wall[99] from the first loop.
             for (int i = 0; i < 99; i++)
             {
-                cbSetID.Items.Insert(i, strTemp + string.Format("{0}", (i + 1)));
-                cmSetIdComboBox.Items.Insert(i, "Set ID #" + string.Format("{0}", (i + 1)));
-                wall[i] = new Wall(i + 0xB);
+                cbSetID.Items.Insert(i, "  Set ID: #" + (i + 1));
+                cmSetIdComboBox.Items.Insert(i, "Set ID #" + (i + 1));
+                wall[i] = new Wall(i + 11);
             }
 
             // Only valid because the items were inserted above.
@@ -777,7 +770,7 @@ namespace VideoWall
             // An alpha of 0 makes the check box background fully transparent.
             ckbAllSet.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
         }
-        #endregion;
+        #endregion
 
         #region "Send public Variable"
 

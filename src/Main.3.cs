@@ -72,7 +72,7 @@ namespace VideoWall
                 this.SetID = id;
                 this.Power = 2;         // null(0), on(1), off(2)
                 this.Link = 2;          // null(0), on(1), off(2)
-                this.Source = 1;        // null(0), Loop(1), HDMI1(2), HDMI2(3), HDMI3(4), DP(5)
+                this.Source = 1;        // input source, an index of strINPUTSOURCE
                 this.State = 2;         // null(0), Ready(1), Done(2), Send(3), Fail(4)
                 this.x = this.y = 0;
                 this.xMax = this.yMax = 1;

@@ -148,11 +148,11 @@ namespace VideoWall
         }
 
         /// <summary>
-        /// The table row of a command: Protocol[cmd] below 0x74, else found by its Command byte.
+        /// The table row of a command: Protocol[cmd] below CMD_NULL, else found by its Command byte.
         /// </summary>
         private RS232 ProtocolRow(eProtcol_CMD cmd)
         {
-            if ((int)cmd < 0x74) return Protocol[(int)cmd];
+            if (cmd < eProtcol_CMD.CMD_NULL) return Protocol[(int)cmd];
             foreach (RS232 row in Protocol)
                 if (row.Command == (byte)cmd) return row;
             return new RS232((byte)cmd, cmd.ToString(), 0, 255, false);

@@ -53,8 +53,8 @@ namespace VideoWall
             if (e.Button == MouseButtons.Left)
             {
                 productMoveFlag = true;
-                gapX = e.X;
-                gapY = e.Y;
+                grabX = e.X;
+                grabY = e.Y;
             }
         }
 
@@ -62,7 +62,7 @@ namespace VideoWall
         {
             if (!productMoveFlag) return;
             Button icon = (Button)sender;
-            icon.Location = new Point(icon.Left + e.X - gapX, icon.Top + e.Y - gapY);
+            icon.Location = new Point(icon.Left + e.X - grabX, icon.Top + e.Y - grabY);
         }
 
         private void MonIcon_MouseUp(object sender, MouseEventArgs e)

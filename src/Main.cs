@@ -11,14 +11,13 @@ namespace VideoWall
 	{
 
 		public string logSeparator = "  ";
-		public string logtext = "";
 
         public bool LoadingFile = false;
 		public int MonCnt = 0;
 
 		//move in Panel
 		private bool productMoveFlag = false;
-		private int gapX, gapY;
+		private int grabX, grabY;
 
 		//area selection
 		private bool selectArea = false;
@@ -41,8 +40,8 @@ namespace VideoWall
 
 		public bool startReceive = false;
 				
-		public int DataCnt = 0;				// Valid data from serial-input buffer
-		public int DataMaxCnt = 0;			// Number of Data packet 
+		public int DataCnt = 0;				// Bytes of that frame read so far
+		public int DataMaxCnt = 0;			// Length of the frame being read
 		public bool bReceivingData = false;
 
 		public bool power_on = false;
