@@ -14,7 +14,7 @@ namespace MonitorStandIn
 {
     public static class Program
     {
-        // The setting names of eProtcol_CMD (src/Main.3.cs) in their order, so a name's index is its code.
+        // The setting names of eProtcol_CMD (src/Main.Types.cs) in their order, so a name's index is its code.
         static readonly string[] Names = (
             "LANGUAGE CURRENTSOURCE PC_PICTUREMODE PCCOLORTEMP CONTRAST BRIGHTNESS COLOR SHARPNESS RF_PICTUREMODE COLORTEMP RF_CONTRAST " +
             "RF_BRIGHTNESS RF_COLOR NTSC_TINT RF_SHARPNESS SCALEMODE USERRED USERGREEN USERBLUE PIPEN PIPSOURCE PIPSIZE PIPLOCATE " +
