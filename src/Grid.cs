@@ -71,7 +71,7 @@ namespace VideoWall
                 Graf.DrawLine(pencil, p1, p2);
             }
 
-            //The Y values need to be rested here or they get overwritten 
+            //The Y values need to be reset here or they get overwritten 
             //    inappropriately.
             p1.Y = Origin.Y;
             // Every vertical line spans the full grid height.

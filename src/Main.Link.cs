@@ -237,7 +237,7 @@ namespace VideoWall
         private void EepromReceived(byte[] frame)
         {
             Array.Copy(frame, fEeprom.serialBuffer, Math.Min(frame.Length, fEeprom.serialBuffer.Length));
-            fEeprom.sbrx = frame.Length;
+            fEeprom.serialLength = frame.Length;
             if (!fEeprom.bWrite)
             {
                 if (frame.Length == 11 && frame[9] == 0x1B && frame[10] == fEeprom.rProtcol[2] && fEeprom.EepIdx + 8 <= fEeprom.EepData.Length)
@@ -247,7 +247,7 @@ namespace VideoWall
                 }
                 else
                 {
-                    fEeprom.goFalse = true;
+                    fEeprom.readFailed = true;
                 }
             }
             fEeprom.waitCnt = 3;

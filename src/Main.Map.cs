@@ -387,7 +387,7 @@ namespace VideoWall
                     c.Enabled = !minerva;
             }
             SetRemoteMap(minerva);
-            if (!minerva) fSetup.ckbOverV100_CheckedChanged(this, EventArgs.Empty);
+            if (!minerva) fSetup.ApplyOverV100(this, EventArgs.Empty);
             bDonotSendValue = old;
         }
         #endregion

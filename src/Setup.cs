@@ -154,7 +154,7 @@ namespace VideoWall
             p.cmsStatusAuto.Checked = ckbAutoCheck.Checked;
         }
 
-        public void ckbOverV100_CheckedChanged(object sender, EventArgs e)
+        public void ApplyOverV100(object sender, EventArgs e)
         {
             string[] VPicDefault = { "User", "Cool2", "Cool1", "Normal", "Warm1", "Warm2" };
 
@@ -286,7 +286,7 @@ namespace VideoWall
 
         private void ckbLakeHDMI3_CheckedChanged(object sender, EventArgs e)
         {
-            this.SubBoardType = this.LakeHDMI3 = ckbLakeHDMI3.Checked ? 1 : 0;
+            this.LakeHDMI3 = ckbLakeHDMI3.Checked ? 1 : 0;
 
             this.SubBoardType = (this.LakeHDMI3 == 1) ? ((this.LakeHDSDI == 1) ? 3 : 1) : ((this.LakeHDSDI == 1) ? 2 : 0);
             p.setBoardType();
@@ -294,7 +294,7 @@ namespace VideoWall
 
         private void ckbLakeHDSDI_CheckedChanged(object sender, EventArgs e)
         {
-            this.SubBoardType = this.LakeHDSDI = ckbLakeHDSDI.Checked ? 1 : 0;
+            this.LakeHDSDI = ckbLakeHDSDI.Checked ? 1 : 0;
 
             this.SubBoardType = (this.LakeHDMI3 == 1) ? ((this.LakeHDSDI == 1) ? 3 : 1) : ((this.LakeHDSDI == 1) ? 2 : 0);
             p.setBoardType();

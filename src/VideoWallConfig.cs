@@ -73,28 +73,28 @@ namespace VideoWall
             if (p.LoadingFile) return;
             if (cbHorizontal.SelectedIndex == -1 || cbVirtical.SelectedIndex == -1) return;
 
-            int tempX, tempY;
+            int cols, rows;
 
-            tempX = cbHorizontal.SelectedIndex + 1;
-            tempY = cbVirtical.SelectedIndex + 1;
+            cols = cbHorizontal.SelectedIndex + 1;
+            rows = cbVirtical.SelectedIndex + 1;
 
 
-            if (tempX <= 0) tempX = 1;
-            if (tempY <= 0) tempY = 1;
+            if (cols <= 0) cols = 1;
+            if (rows <= 0) rows = 1;
 
-            for (int i = 0; i < tempX; i++)
+            for (int i = 0; i < cols; i++)
             {
-                for (int k = 0; k < tempY; k++)
+                for (int k = 0; k < rows; k++)
                 {
                     p.wall[i * 10 + k].SetID = (i + 1) * 10 + (k + 1);
                     p.wall[i * 10 + k].x = i;
                     p.wall[i * 10 + k].y = k;
-                    p.wall[i * 10 + k].xMax = tempX;
-                    p.wall[i * 10 + k].yMax = tempY;
+                    p.wall[i * 10 + k].xMax = cols;
+                    p.wall[i * 10 + k].yMax = rows;
                 }
             }
 
-            if (tempX == 1 && tempY == 1) p.wall[0].SetID = 1;
+            if (cols == 1 && rows == 1) p.wall[0].SetID = 1;
 
             p.DrawPanel();
             p.DrawPanelText();

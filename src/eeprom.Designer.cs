@@ -261,7 +261,7 @@ namespace VideoWall
             this.ckbAll.TabIndex = 4;
             this.ckbAll.Text = "All Variable";
             this.ckbAll.UseVisualStyleBackColor = true;
-            this.ckbAll.CheckedChanged += new System.EventHandler(this.CheckedChanged);
+            this.ckbAll.CheckedChanged += new System.EventHandler(this.Option_CheckedChanged);
             // 
             // ckbTiming
             // 
@@ -272,7 +272,7 @@ namespace VideoWall
             this.ckbTiming.TabIndex = 3;
             this.ckbTiming.Text = "Timing Table";
             this.ckbTiming.UseVisualStyleBackColor = true;
-            this.ckbTiming.CheckedChanged += new System.EventHandler(this.CheckedChanged);
+            this.ckbTiming.CheckedChanged += new System.EventHandler(this.Option_CheckedChanged);
             // 
             // ckbColor
             // 
@@ -283,7 +283,7 @@ namespace VideoWall
             this.ckbColor.TabIndex = 2;
             this.ckbColor.Text = "Color";
             this.ckbColor.UseVisualStyleBackColor = true;
-            this.ckbColor.CheckedChanged += new System.EventHandler(this.CheckedChanged);
+            this.ckbColor.CheckedChanged += new System.EventHandler(this.Option_CheckedChanged);
             // 
             // ckbFactory
             // 
@@ -294,7 +294,7 @@ namespace VideoWall
             this.ckbFactory.TabIndex = 1;
             this.ckbFactory.Text = "Factory";
             this.ckbFactory.UseVisualStyleBackColor = true;
-            this.ckbFactory.CheckedChanged += new System.EventHandler(this.CheckedChanged);
+            this.ckbFactory.CheckedChanged += new System.EventHandler(this.Option_CheckedChanged);
             // 
             // ckbSystem
             // 
@@ -305,7 +305,7 @@ namespace VideoWall
             this.ckbSystem.TabIndex = 0;
             this.ckbSystem.Text = "System";
             this.ckbSystem.UseVisualStyleBackColor = true;
-            this.ckbSystem.CheckedChanged += new System.EventHandler(this.CheckedChanged);
+            this.ckbSystem.CheckedChanged += new System.EventHandler(this.Option_CheckedChanged);
             // 
             // ckbConnect
             // 

@@ -39,17 +39,17 @@ namespace VideoWall
         public byte[] serialBuffer = new byte[100];
         public byte[] sendBuffer = new byte[32];
         public byte[] CopyTarget = new byte[100];
-        private byte checkedTarget;
+        private byte checkedOptions;
         public byte[] WProtcol = new byte[] { 0xFF, 0x08, 0x1A, 0x00, 0xA0, 0x00, 0x12, 0x00, 0x00 };
         public byte[] rProtcol = new byte[] { 0xF7, 0x1B, 0x00, 0xA0, 0x00, 0x28, 0x00, 0x00 };
         int TotalMaxWriteCnt;
         int MaxWriteCnt;
         public int waitCnt = 0;
         public int EepIdx = 0;
-        public bool goFalse = false;
+        public bool readFailed = false;
         public int SendCnt = 0;
         public bool bWrite;
-        public int sbrx = 0;
+        public int serialLength = 0;
         public bool goNext = false;
         public int CopyTargetCnt;
         private int SystemStartAddr;
@@ -150,8 +150,8 @@ namespace VideoWall
             this.SendCnt = 0;
             this.EepIdx = 0;
             this.waitCnt = 3;
-            this.sbrx = 0;
-            this.goFalse = false;
+            this.serialLength = 0;
+            this.readFailed = false;
             this.rProtcol[2] = (byte) (cbSetID.SelectedIndex + 1);
             p.SP.DiscardOutBuffer();
             this.bwDownload.RunWorkerAsync();
@@ -171,12 +171,12 @@ namespace VideoWall
             }
 
             #region 체크된 타겟으로 복사하기 위해 as
-            int as_idx = 0;
+            int targetIdx = 0;
             for (int i = 0; i <= clbTarget.Items.Count - 1; i++)
             {
                 if (clbTarget.GetItemChecked(i))
                 {
-                    CopyTarget[as_idx++] = (byte)(i + 1);
+                    CopyTarget[targetIdx++] = (byte)(i + 1);
                 }
             }
             #endregion
@@ -185,23 +185,23 @@ namespace VideoWall
             MaxWriteCnt = 512;
 
             #region 체크된 옵션으로 온오프셋으로 변경
-            checkedTarget = 0;
+            checkedOptions = 0;
             if (ckbAll.Checked)
             {
-                checkedTarget = 0xFF;
+                checkedOptions = 0xFF;
             }
             else
             {
-                if (ckbSystem.Checked) checkedTarget |= 1;
-                if (ckbFactory.Checked) checkedTarget |= 2;
-                if (ckbTiming.Checked) checkedTarget |= 4;
-                if (ckbColor.Checked) checkedTarget |= 8;
+                if (ckbSystem.Checked) checkedOptions |= 1;
+                if (ckbFactory.Checked) checkedOptions |= 2;
+                if (ckbTiming.Checked) checkedOptions |= 4;
+                if (ckbColor.Checked) checkedOptions |= 8;
             }
             #endregion
 
             TotalMaxWriteCnt = MaxWriteCnt * CopyTargetCnt;
 
-            if (checkedTarget == 0)
+            if (checkedOptions == 0)
             {
                 MessageBox.Show("None cheked Option. Please check the option first!");
                 return;
@@ -238,7 +238,7 @@ namespace VideoWall
             this.EepIdx = 0;
             this.waitCnt = 3;
             this.SendCnt = 0;
-            this.sbrx = 0;
+            this.serialLength = 0;
             this.pgbProgress.Maximum = this.TotalMaxWriteCnt;
             this.bwDownload.RunWorkerAsync();
             this.Addlog("SYS", "Copy Start.");
@@ -246,7 +246,7 @@ namespace VideoWall
         }
 
         //////////////////////////////////////////////////////////////////////////////////////////////////////////
-        //BackgroundWorker timer task
+        //Answer time-out timer task
         //////////////////////////////////////////////////////////////////////////////////////////////////////////
         public void Timer_TickTask(object sender, EventArgs e)
         {
@@ -273,33 +273,32 @@ namespace VideoWall
                         this.goNext = false;
                         Array.Clear(this.sendBuffer, 0, this.sendBuffer.Length);
 
-                        int ofsLoc = SendCnt % MaxWriteCnt;
-                        if (ofsLoc == SystemStartAddr && (checkedTarget & 1) != 1)
+                        if (SendCnt % MaxWriteCnt == SystemStartAddr && (checkedOptions & 1) != 1)
                         {
                             SendCnt += SystemLength;
                         }
-                        if (SendCnt % MaxWriteCnt == FactoryStartAddr && (checkedTarget & 2) != 2)
+                        if (SendCnt % MaxWriteCnt == FactoryStartAddr && (checkedOptions & 2) != 2)
                         {
                             SendCnt += FactoryLength;
                         }
-                        if (SendCnt % MaxWriteCnt == TableStartAddr && (checkedTarget & 4) != 4)
+                        if (SendCnt % MaxWriteCnt == TableStartAddr && (checkedOptions & 4) != 4)
                         {
                             SendCnt += TableLength;
                         }
-                        if (SendCnt % MaxWriteCnt == ColorStartAddr && (checkedTarget & 8) != 8)
+                        if (SendCnt % MaxWriteCnt == ColorStartAddr && (checkedOptions & 8) != 8)
                         {
                             SendCnt += ColorLength;
                         }
 
 
-                        int hexCnt = (SendCnt % MaxWriteCnt) * 0x10;
+                        int eepAddr = (SendCnt % MaxWriteCnt) * 0x10;
                         int targetNum = SendCnt / MaxWriteCnt;
 
                         WProtcol[3] = CopyTarget[targetNum];
-                        WProtcol[7] = (byte)(hexCnt / 0x100);
-                        WProtcol[8] = (byte)(hexCnt);
+                        WProtcol[7] = (byte)(eepAddr / 0x100);
+                        WProtcol[8] = (byte)(eepAddr);
                         Array.Copy(this.WProtcol, this.sendBuffer, 9);
-                        Array.Copy(this.EepData, hexCnt, this.sendBuffer, 9, 16);                        
+                        Array.Copy(this.EepData, eepAddr, this.sendBuffer, 9, 16);                        
 
                         SendCnt++;
 
@@ -323,7 +322,7 @@ namespace VideoWall
 
                         this.goNext = false;
                         Array.Clear(this.sendBuffer, 0, this.sendBuffer.Length);
-                        rProtcol[6] = (byte)((SendCnt) / 0x100);
+                        rProtcol[6] = (byte)(SendCnt / 0x100);
                         rProtcol[7] = (byte)(SendCnt);
                         Array.Copy(this.rProtcol, this.sendBuffer, 8);
 
@@ -342,9 +341,9 @@ namespace VideoWall
 
         private void setEepTable()
         {
-            for (int da = 0; da < 256; da++)
+            for (int i = 0; i < 256; i++)
             {
-                this.dgvEEprom.Rows[da / 16].Cells[(da % 16)].Value = string.Format("{0:X2}", this.EepData[(this.cbOffset.SelectedIndex * 256) + da]);
+                this.dgvEEprom.Rows[i / 16].Cells[(i % 16)].Value = string.Format("{0:X2}", this.EepData[(this.cbOffset.SelectedIndex * 256) + i]);
             }
         }
 
@@ -408,7 +407,7 @@ namespace VideoWall
                         }
                         else
                         {
-                            if (this.goFalse == true)
+                            if (this.readFailed == true)
                             {
                                 this.Addlog("SYS", "Read Failed!!");
                             }
@@ -429,7 +428,7 @@ namespace VideoWall
             this.setEepTable();
         }
 
-        private void CheckedChanged(object sender, EventArgs e)
+        private void Option_CheckedChanged(object sender, EventArgs e)
         {
             if (sender == ckbAll)
             {

@@ -49,8 +49,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("About", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("About", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -58,8 +58,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("business", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("business", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -67,8 +67,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("check", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("check", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -76,8 +76,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("circle", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("circle", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -85,8 +85,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("gear", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("gear", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -94,8 +94,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("Main", resourceCulture);
-                return (Icon) obj2;
+                object obj = ResourceManager.GetObject("Main", resourceCulture);
+                return (Icon) obj;
             }
         }
 
@@ -103,8 +103,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("Play", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("Play", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -112,8 +112,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("stop", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("stop", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -121,8 +121,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("uncheck", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("uncheck", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -130,8 +130,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("zenlateclogo", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("zenlateclogo", resourceCulture);
+                return (Bitmap) obj;
             }
         }
 
@@ -139,8 +139,8 @@ namespace VideoWall.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("windows", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("windows", resourceCulture);
+                return (Bitmap) obj;
             }
         }
     }
