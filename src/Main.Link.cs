@@ -344,6 +344,8 @@ namespace VideoWall
 
         public void refleshPort()
         {
+            // The open port's name can't be set again, so the list stays as it is while connected.
+            if (SP.IsOpen) return;
             string[] ports = SerialPort.GetPortNames();
             Array.Sort(ports);
             fConnect.cbSerialPort.Items.Clear();

@@ -212,6 +212,8 @@ namespace VideoWall.Tests
                 using (var rig = Rig.Serial(1))
                 {
                     Assert.True(rig.Main.SP.IsOpen);
+                    Rig.CallOn(rig.Main.fConnect, "PortReflesh_Click", null, EventArgs.Empty);
+                    Assert.True(rig.Main.SP.IsOpen);
                     Assert.Equal("Connected", rig.Get<ToolStripStatusLabel>("tsslLinkText").Text);
                     Assert.True(rig.Get<TabControl>("tcControl").Enabled);
                     rig.Mon(1).Values[CONTRAST] = 40;
