@@ -3,9 +3,9 @@
  * holds one panel's full settings snapshot, Wall holds one panel's identity, power, link, input,
  * send state and grid position, and cProduct pairs a name with a size and id. eProtcol_CMD gives
  * each setting a byte command code, with fixed higher codes for wall-wide operations (RS232, in
- * Main.State.cs, bundles a code with a string, a byte range and a flag). eRemote and eRemote_Minerva give
- * remote-control key codes for two key maps, and the two double-buffered controls exist to cut
- * repaint flicker.
+ * Main.State.cs, bundles a code with a string, a byte range and a flag). eRemote and
+ * eRemote_Minerva give remote-control key codes for two key maps, and the two double-buffered
+ * controls exist to cut repaint flicker.
  */
 using System.Windows.Forms;
 using System.Drawing;
