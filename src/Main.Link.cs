@@ -171,7 +171,7 @@ namespace VideoWall
         #region "Receive"
         /// <summary>
         /// Collects the bytes of the serial port into frames: a header byte 0xF0 + (length - 1), or
-        /// 0xFF and N for N + 17 bytes. Runs on the port's own thread.
+        /// 0xFF and N for N + 17 bytes. Runs on the port's own thread or on SerialReader's.
         /// </summary>
         private void Serial_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {

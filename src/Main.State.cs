@@ -96,7 +96,7 @@ namespace VideoWall
         /// Five entries at indices 0 to 4, with "Unchecked" last.
         /// </summary>
         public string[] strSUBBOARD = { "Main Only", "VideoWall", "Analog", "Analog NoSound", "Unchecked" };
-        // Save information file path
+        // Folder of the information files
         private string strInfPath = "";
         /// <summary>
         /// Both four-entry arrays hold null elements until something fills them.
