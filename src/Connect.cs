@@ -69,7 +69,7 @@ namespace VideoWall
 		/// <summary>
 		/// list chooses the list: 0 is serial ports, 1 is host IPs, 2 is target IPs. Any other
 		/// value leaves an empty ComboBox, so the method returns false. Returns true only when an
-		/// item's text equals item exactly.
+		/// entry's text equals item exactly.
 		/// </summary>
 		public bool selPortIndex(int list,string item)
 		{
