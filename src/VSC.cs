@@ -304,9 +304,11 @@ namespace VideoWall
 			SendCnt = 0x03;
 			SendCmd = cmd;
 			SendChip = chip;
-			SendAddr = (SendDataLenth == 0x00 || data != SendData) ? addr : SendAddr;
 			if (SendDataLenth == 0x00 || data != SendData)
+			{
+				SendAddr = addr;
 				SendDataLenth = data.Length;
+			}
 			SendData = data;
 		}
 
